@@ -1,0 +1,123 @@
+using System;
+using System.Runtime;
+
+using Android;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Provider;
+using Android.Runtime;
+
+
+using Com.Tencent.MM.Opensdk.Modelbase;
+using Com.Tencent.MM.Opensdk.Openapi;
+using Com.Tencent.MM.Opensdk.Modelmsg;
+
+using Java.IO;
+
+using ImageCircle.Forms.Plugin.Droid;
+
+
+
+using Plugin.Permissions;
+using Rg.Plugins.Popup;
+
+
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+using Plugin.CurrentActivity;
+
+
+namespace RENVABEX.Droid
+{
+    [Activity(Label = "达佑猎手", Icon = "@drawable/icon", Theme = "@style/MainTheme", MainLauncher = true, ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
+    public partial class MainActivity : FormsAppCompatActivity
+    {
+        
+        public string APP_SECRET = "WECHAT_APP_SECRET_PLACEHOLDER";
+        public string APP_ID = "WECHAT_APP_ID_PLACEHOLDER";
+        public IWXAPI api;
+        public static bool mHaveCode = true;
+        private const int TIMELINE_SUPPORTED_VERSION = 0x21020001;
+        public static object mainActivity;
+
+
+        public void regToWx()
+        {
+            api = WXAPIFactory.CreateWXAPI(this, APP_ID, true);
+            // 将应用的appId注册到微信
+            Boolean appRegistered = api.RegisterApp(APP_ID);
+        }
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            TabLayoutResource = Resource.Layout.Tabbar;
+            ToolbarResource = Resource.Layout.Toolbar;
+
+            base.OnCreate(bundle);
+         
+            CrossCurrentActivity.Current.Init(this, bundle);
+            App.ScreenWidth = Resources.DisplayMetrics.WidthPixels;
+            App.ScreenHeight = Resources.DisplayMetrics.HeightPixels;
+            App.UUid = Java.Util.UUID.RandomUUID().ToString();
+            App.shoujileixing = "0";
+            App.shoujixinhao = Build.Manufacturer+"-"+Build.Model;
+            App.dangqianbanbenhao = PackageManager.GetPackageInfo(PackageName, 0).VersionCode;
+            Java.IO.File f = GetExternalFilesDir(null);
+            string path = f.AbsolutePath + "/temp/";
+            App.filepath = path;
+            MainActivity.mainActivity= this as MainActivity;
+            Popup.Init(this, bundle);
+            Xamarin.Forms.Forms.Init(this, bundle);
+
+            ImageCircleRenderer.Init();
+            regToWx();
+            LoadApplication(new App());
+
+
+        }
+
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
+        {
+            Plugin.Permissions.PermissionsImplementation.Current.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
+
+        public void getWechatApi()
+        {
+            try
+            {
+                ClipboardManager clipboard = (ClipboardManager)GetSystemService(Android.Content.Context.ClipboardService);
+
+                Intent intent = new Intent(Intent.ActionMain);
+                ComponentName cmp = new ComponentName("com.tencent.mm", "com.tencent.mm.ui.LauncherUI");
+                intent.AddCategory(Intent.CategoryLauncher);
+                intent.AddFlags(this.Intent.Flags);
+                intent.SetComponent(cmp);
+                StartActivity(intent);
+            }
+            catch (ActivityNotFoundException e)
+            {
+            }
+        }
+
+
+     
+
+        
+
+        public override void OnBackPressed()
+        {
+            try
+            {
+                Popup.SendBackPressed(base.OnBackPressed);
+            }
+            catch(Exception e)
+            {
+
+            }
+            
+        }
+    }
+}
