@@ -11,6 +11,8 @@ using Rg.Plugins.Popup;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Events;
 using Xamarin.Essentials;
+using System;
+using RENVABEX.ViewModels.MainPage;
 namespace RENVABEX.Views.MainPage
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
@@ -120,6 +122,33 @@ namespace RENVABEX.Views.MainPage
                 // A ViewCell is needed because cell-based lists take cells, not plain views.
                 return new ViewCell { View = grid };
             });
+        }
+
+        MasterDetailPageMasterViewModel model;
+
+        private void ContentPage_Appearing(object sender, EventArgs e)
+        {
+            BindingContext = model = new MasterDetailPageMasterViewModel();
+        }
+
+        private void gerenxinxi_Tapped(object sender, EventArgs e)
+        {
+        }
+
+        private void Button_Clicked(object sender, EventArgs e)
+        {
+        }
+
+        private void quanshiyognmingxi_Tapped(object sender, EventArgs e)
+        {
+        }
+
+        private void liebiao_ItemTapped(object sender, ItemTappedEventArgs e)
+        {
+        }
+
+        private void yaotnghang_Tapped(object sender, EventArgs e)
+        {
         }
     }
 }

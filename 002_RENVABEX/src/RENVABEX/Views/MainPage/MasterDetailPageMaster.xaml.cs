@@ -4,7 +4,6 @@
  * the invitation-code button; and the bottom invite link. Sizes bind to the "size" application
  * resource, while texts, visibility, items and commands bind by path to the page's BindingContext.
  */
-using RENVABEX.Helpers;
 using RENVABEX.Models;
 using ImageCircle.Forms.Plugin.Abstractions;
 using Xamarin.Forms;
@@ -14,6 +13,11 @@ namespace RENVABEX.Views.MainPage
 {
     public partial class MasterDetailPageMaster : ContentPage
     {
+        StackLayout chuangti;
+        TapGestureRecognizer gerenxinxi;
+        ListView liebiao;
+        TapGestureRecognizer yaotnghang;
+
         /// <summary>
         /// The named fields are created first so that their handlers can be attached before the
         /// controls are placed, and the page's Content is assigned only at the end.
@@ -154,13 +158,7 @@ namespace RENVABEX.Views.MainPage
             liebiao.SelectionMode = ListViewSelectionMode.None;
             liebiao.SeparatorColor = Color.White;
             liebiao.ItemTapped += liebiao_ItemTapped;
-            var itemTemplate = new DataTemplate();
-            var itemTemplateLoader = new ListItemTemplate
-            {
-                parentValues = new object[] { itemTemplate, liebiao, listStack, mainGrid, chuangti, this },
-                root = this
-            };
-            ((Xamarin.Forms.Internals.IDataTemplate)itemTemplate).LoadTemplate = itemTemplateLoader.LoadDataTemplate;
+            var itemTemplate = CreateMenuItemTemplate();
             liebiao.ItemTemplate = itemTemplate;
             listStack.Children.Add(liebiao);
 

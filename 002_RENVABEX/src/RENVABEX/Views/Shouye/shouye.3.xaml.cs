@@ -3,10 +3,7 @@
  * StackLayout parameter plus an optional bool can be stored and invoked as a handler.
  */
 using RENVABEX.View_Models.Shouye;
-using RENVABEX.Views.Public;
 using ImageCircle.Forms.Plugin.Abstractions;
-using MessagingCenter_keyng;
-using MessagingCenter_keyng.base_files;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Events;
@@ -17,7 +14,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RENVABEX.Views.Shouye
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class shouye : ContentView
     {
         /// <summary>

@@ -11,7 +11,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RENVABEX.Views.Shouye
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class shouye : ContentView
 	{
 		/// <summary>

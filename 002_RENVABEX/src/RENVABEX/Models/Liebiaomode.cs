@@ -1,0 +1,18 @@
+/*
+ * One entry of the side menu's list: icon, name, the count shown at its right, whether the forward
+ * arrow shows, and the page it opens.
+ */
+using System;
+using Xamarin.Forms;
+
+namespace RENVABEX.Models
+{
+    public class Liebiaomode
+    {
+        public string TupianSouce { get; set; }
+        public string Mingcheng { get; set; }
+        public string Shengyutiaoshu { get; set; }
+        public bool Xianshitubiao { get; set; } = true;
+        public Func<Page> Yemian { get; set; }
+    }
+}

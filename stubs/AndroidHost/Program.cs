@@ -1,0 +1,29 @@
+// The device stand-in's console: shows the screen, then takes `tap N`, `type N text`, `back` and
+// `quit` from standard input (an empty line redraws the screen).
+using System;
+using AndroidHost;
+
+var phone = Phone.Launch();
+while (true)
+{
+    Console.Write(phone.Render());
+    Console.Write("> ");
+    var line = Console.ReadLine();
+    if (line == null || line.Trim() == "quit") break;
+    var parts = line.Trim().Split(' ', 3);
+    try
+    {
+        switch (parts[0])
+        {
+            case "tap": phone.Tap(int.Parse(parts[1])); break;
+            case "type": phone.Type(int.Parse(parts[1]), parts.Length > 2 ? parts[2] : ""); break;
+            case "back": phone.Back(); break;
+            case "": break;
+            default: Console.WriteLine("tap N | type N text | back | quit"); break;
+        }
+    }
+    catch (Exception e)
+    {
+        Console.WriteLine("! " + (e.InnerException ?? e).Message);
+    }
+}
