@@ -130,6 +130,9 @@ namespace AndroidHost
             EnablePages(app.MainPage);
             foreach (var p in app.MainPage.Navigation.ModalStack) EnablePages(p);
             foreach (var p in PopupNavigation.Instance.PopupStack) EnablePages(p);
+            var popups = PopupNavigation.Instance.PopupStack;
+            var modal = app.MainPage.Navigation.ModalStack;
+            SendAppearing(popups.Count > 0 ? popups[popups.Count - 1] : modal.Count > 0 ? modal[modal.Count - 1] : app.MainPage);
             Looper.MainLooper.RunUntilIdle();
 
             items.Clear();
@@ -159,10 +162,6 @@ namespace AndroidHost
                 return sb.ToString();
             }
 
-            var popups = PopupNavigation.Instance.PopupStack;
-            var modal = app.MainPage.Navigation.ModalStack;
-            SendAppearing(popups.Count > 0 ? popups[popups.Count - 1] : modal.Count > 0 ? modal[modal.Count - 1] : app.MainPage);
-            Looper.MainLooper.RunUntilIdle();
             var page = popups.Count > 0 ? popups[popups.Count - 1] : CurrentPage;
             sb.AppendLine($"== {page.GetType().Name}{(string.IsNullOrEmpty(page.Title) ? "" : " · " + page.Title)}");
             if (popups.Count == 0 && Application.Current.MainPage.Navigation.ModalStack.Count == 0 && Application.Current.MainPage is MasterDetailPage md)
@@ -186,6 +185,15 @@ namespace AndroidHost
                 case Entry en: return en.Text;
                 default: return null;
             }
+        }
+
+        // The visible texts inside an element, in order.
+        static string Texts(Element e)
+        {
+            if (e == null || e is VisualElement ve && !ve.IsVisible) return "";
+            var own = TextOf(e);
+            if (own != null) return own;
+            return string.Join(" ", ((IElementController)e).LogicalChildren.Select(Texts).Where(t => !string.IsNullOrEmpty(t)));
         }
 
         void Walk(Element e, StringBuilder sb, int depth)
@@ -222,7 +230,7 @@ namespace AndroidHost
                     {
                         var cell = cells[i];
                         int index = i;
-                        AddItem(sb, "(row)", () => lv.NotifyRowTapped(index, cell), null, depth);
+                        AddItem(sb, ("(row) " + (cell is ViewCell v ? Texts(v.View) : (cell as TextCell)?.Text)).TrimEnd(), () => lv.NotifyRowTapped(index, cell), null, depth);
                         if (cell is ViewCell vc && vc.View != null) Walk(vc.View, sb, depth + 1);
                         else if (cell is TextCell tc) sb.Append(' ', depth * 2 + 2).AppendLine($"{tc.Text} {tc.Detail}");
                     }
@@ -230,8 +238,7 @@ namespace AndroidHost
             }
             if (tapAction != null)
             {
-                var label = string.Join(" ", ((IElementController)e).LogicalChildren.OfType<Element>().Select(TextOf).Where(t => !string.IsNullOrEmpty(t)));
-                AddItem(sb, "(tap) " + label, tapAction, null, depth);
+                AddItem(sb, ("(tap) " + Texts(e)).TrimEnd(), tapAction, null, depth);
                 depth++;
             }
             foreach (var child in ((IElementController)e).LogicalChildren.ToList())

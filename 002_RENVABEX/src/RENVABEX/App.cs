@@ -21,6 +21,9 @@ namespace RENVABEX
         public static string Yanzheng;
         public static double zhuangtailanHeight;
 
+        /// <summary>The back end's base address.</summary>
+        public static string laiyuan => Services.Houduan.Dizhi;
+
         public App()
         {
             var size = new Chicun();

@@ -1,10 +1,16 @@
 /*
  * What the side menu shows: the user's avatar and name or the login button, the three voucher
- * counts, the list of entries and the invitation-code button.
+ * counts, the list of entries with the counts the back end gives, and the invitation-code button.
  */
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Threading.Tasks;
 using MvvmHelpers;
+using Newtonsoft.Json;
 using RENVABEX.Models;
+using RENVABEX.Services;
+using Xamarin.Forms;
 
 namespace RENVABEX.ViewModels.MainPage
 {
@@ -21,5 +27,41 @@ namespace RENVABEX.ViewModels.MainPage
         public string Zhaopinquan { get => zhaopinquan; set => SetProperty(ref zhaopinquan, value); }
         public string Fatiequan { get => fatiequan; set => SetProperty(ref fatiequan, value); }
         public ObservableCollection<Liebiaomode> liebiaoModes_list { get; } = new ObservableCollection<Liebiaomode>();
+
+        // Each entry: the key of its count on the back end, icon, name and the page it opens
+        // (null while that page is not in the app).
+        static readonly (string Jian, string Tubiao, string Mingcheng, Func<Page> Yemian)[] Caidan =
+        {
+            ("Faguodetiezi", "fatie_icon.png", "发过的帖子", null),
+            ("Wochakandejianli", "jianli_icon.png", "我查看的简历", null),
+            ("Wochakandeqiye", "qiye_icon.png", "我查看的企业", null),
+            ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", null),
+            ("Qiyezhaopin", "zhaopin_icon.png", "企业招聘", null),
+            ("Zhanghuanquan", "anquan_icon.png", "账号安全", null),
+            ("Dingshirenwu", "renwu_icon.png", "定时任务", null),
+        };
+
+        /// <summary>Reloads the entries and their counts; with the back end down the entries stay, without counts.</summary>
+        public async Task Shuaxin()
+        {
+            Dictionary<string, int> tongji = null;
+            try
+            {
+                tongji = JsonConvert.DeserializeObject<Dictionary<string, int>>(await Houduan.Get("api/Caidan/Tongji?sjhm="));
+            }
+            catch (Exception)
+            {
+                App.MthodToast("网络异常，请检查网络后重试");
+            }
+            liebiaoModes_list.Clear();
+            foreach (var c in Caidan)
+                liebiaoModes_list.Add(new Liebiaomode
+                {
+                    TupianSouce = c.Tubiao,
+                    Mingcheng = c.Mingcheng,
+                    Shengyutiaoshu = tongji != null && tongji.TryGetValue(c.Jian, out var n) ? n.ToString() : "",
+                    Yemian = c.Yemian
+                });
+        }
     }
 }

@@ -126,9 +126,10 @@ namespace RENVABEX.Views.MainPage
 
         MasterDetailPageMasterViewModel model;
 
-        private void ContentPage_Appearing(object sender, EventArgs e)
+        private async void ContentPage_Appearing(object sender, EventArgs e)
         {
-            BindingContext = model = new MasterDetailPageMasterViewModel();
+            if (model == null) BindingContext = model = new MasterDetailPageMasterViewModel();
+            await model.Shuaxin();
         }
 
         private void gerenxinxi_Tapped(object sender, EventArgs e)
@@ -145,6 +146,15 @@ namespace RENVABEX.Views.MainPage
 
         private void liebiao_ItemTapped(object sender, ItemTappedEventArgs e)
         {
+            var entry = (RENVABEX.Models.Liebiaomode)e.Item;
+            if (entry.Yemian == null)
+            {
+                DisplayAlert(entry.Mingcheng, "该功能暂未开放", "确定");
+                return;
+            }
+            var host = (MasterDetailPage)Parent;
+            host.IsPresented = false;
+            host.Detail.Navigation.PushAsync(entry.Yemian());
         }
 
         private void yaotnghang_Tapped(object sender, EventArgs e)

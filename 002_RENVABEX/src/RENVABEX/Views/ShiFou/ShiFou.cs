@@ -3,6 +3,7 @@
  * that the menu's entries can push their pages onto the Detail.
  */
 using RENVABEX.Views.MainPage;
+using RENVABEX.View_Models.Shouye;
 using Xamarin.Forms;
 
 namespace RENVABEX.Views.ShiFou
@@ -12,7 +13,9 @@ namespace RENVABEX.Views.ShiFou
         public ShiFou()
         {
             Master = new MasterDetailPageMaster();
-            Detail = new NavigationPage(new ContentPage { Title = "首页", Content = new Shouye.shouye() });
+            var shouyeModel = new ShouyeViewModel();
+            Detail = new NavigationPage(new ContentPage { Title = "首页", Content = new Shouye.shouye { BindingContext = shouyeModel } });
+            shouyeModel.Jiazai();
         }
     }
 }

@@ -1,0 +1,84 @@
+// Stand-in for the app's own back end: the routes and the in-memory state behind them.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace RENVABEX.Server
+{
+    public class Shuju
+    {
+        public List<string> Diqu { get; set; }
+        public List<string> Zhuanye { get; set; }
+        public List<JsonObject> Jianli { get; set; }
+        public List<JsonObject> Qiye { get; set; }
+
+        // Per user (by phone number): what the menu counts.
+        public Dictionary<string, Yonghu> Yonghu { get; } = new Dictionary<string, Yonghu>();
+    }
+
+    public class Yonghu
+    {
+        public List<JsonObject> Tiezi { get; } = new List<JsonObject>();
+        public HashSet<int> Chakanjianli { get; } = new HashSet<int>();
+        public HashSet<int> Chakanqiye { get; } = new HashSet<int>();
+        public List<JsonObject> Zhiwei { get; } = new List<JsonObject>();
+        public List<JsonObject> Zhanghao { get; } = new List<JsonObject>();
+        public List<JsonObject> Renwu { get; } = new List<JsonObject>();
+    }
+
+    public static class Houduan
+    {
+        public static WebApplication Build(string[] args)
+        {
+            var builder = WebApplication.CreateBuilder(args);
+            if (builder.Configuration["urls"] == null) builder.WebHost.UseUrls("http://127.0.0.1:5080");
+            builder.Services.ConfigureHttpJsonOptions(o => o.SerializerOptions.PropertyNamingPolicy = null);
+            var app = builder.Build();
+            var seed = Path.Combine(AppContext.BaseDirectory, "seed.json");
+            var db = JsonSerializer.Deserialize<Shuju>(File.ReadAllText(seed));
+            Map(app, db);
+            return app;
+        }
+
+        static Yonghu YonghuOf(Shuju db, string sjhm)
+            => string.IsNullOrEmpty(sjhm) || !db.Yonghu.TryGetValue(sjhm, out var y) ? new Yonghu() : y;
+
+        static void Map(WebApplication app, Shuju db)
+        {
+            // Home: the certificate résumés, newest first, a page at a time.
+            app.MapGet("/api/Zhengshujianli/Liebiao", (int? page, int? size) =>
+            {
+                int p = Math.Max(page ?? 1, 1), n = Math.Clamp(size ?? 20, 1, 100);
+                return Results.Json(db.Jianli.OrderByDescending(j => (int)j["Id"]).Skip((p - 1) * n).Take(n).Select(j => new
+                {
+                    Zhengshujianli = new { Id = (int)j["Id"], zhuanye = (string)j["zhuanye"], mingcheng = (string)j["mingcheng"], yongtu = (string)j["yongtu"] },
+                    Jiage = (string)j["Jiage"],
+                    Diqu = (string)j["Diqu"]
+                }));
+            });
+
+            // Side menu: the count behind each entry, for the user given (none: logged out).
+            app.MapGet("/api/Caidan/Tongji", (string sjhm) =>
+            {
+                var y = YonghuOf(db, sjhm);
+                return Results.Json(new Dictionary<string, int>
+                {
+                    ["Faguodetiezi"] = y.Tiezi.Count,
+                    ["Wochakandejianli"] = y.Chakanjianli.Count,
+                    ["Wochakandeqiye"] = y.Chakanqiye.Count,
+                    ["Yijianfatie"] = y.Zhiwei.Count,
+                    ["Qiyezhaopin"] = db.Qiye.Sum(q => q["Zhaopin"].AsArray().Count),
+                    ["Zhanghuanquan"] = y.Zhanghao.Count,
+                    ["Dingshirenwu"] = y.Renwu.Count
+                });
+            });
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using AndroidHost;
+using Xunit;
+
+namespace RENVABEX.Tests
+{
+    public class MenuHomeTests
+    {
+        [Fact]
+        public void Home_lists_the_resumes_from_the_server()
+        {
+            var phone = Houduanfuwu.Launch();
+            var screen = phone.Render();
+            Assert.Contains("(row) 注册安全工程师 1.8万/年 刘先生 | 武汉 | 初始", phone.Items);
+            Assert.Contains("注册安全工程师", screen);
+            Assert.Contains("1.8万/年", screen);
+            Assert.True(screen.IndexOf("刘先生") < screen.IndexOf("王先生"), "newest first");
+        }
+
+        [Fact]
+        public void Menu_entries_show_the_server_counts_and_tell_of_pages_not_yet_there()
+        {
+            var phone = Houduanfuwu.Launch();
+            phone.Render();
+            phone.Tap(phone.Find("(menu) open"));
+            phone.Render();
+            Assert.Contains("(row) 企业招聘 3", phone.Items);
+            Assert.Contains("(row) 发过的帖子 0", phone.Items);
+
+            phone.Tap(phone.Find("(row) 定时任务"));
+            Assert.Contains("该功能暂未开放", phone.Render());
+        }
+
+        [Fact]
+        public void Menu_stays_usable_when_the_server_is_down()
+        {
+            Environment.SetEnvironmentVariable("RENVABEX_SERVER", "http://127.0.0.1:9/");
+            var phone = Phone.Launch();
+            phone.Render();
+            phone.Tap(phone.Find("(menu) open"));
+            var screen = phone.Render();
+            Assert.Contains("(toast) 网络异常", screen);
+            Assert.Contains("发过的帖子", screen);
+            Assert.Contains("(button) 登陆/注册", phone.Items);
+        }
+    }
+}
