@@ -198,15 +198,27 @@ namespace Android.OS
         public static readonly Looper MainLooper = new Looper();
         readonly System.Collections.Concurrent.BlockingCollection<Action> queue = new System.Collections.Concurrent.BlockingCollection<Action>();
 
+        int running;
+
         public override void Post(System.Threading.SendOrPostCallback d, object state) => queue.Add(() => d(state));
         public override void Send(System.Threading.SendOrPostCallback d, object state) => d(state);
         public void Post(Action action) => queue.Add(action);
 
-        // Runs queued work until nothing has arrived for quietMs.
-        public void RunUntilIdle(int quietMs = 150)
+        // An async void method (an event handler, a command) counts as running until it ends.
+        public override void OperationStarted() => System.Threading.Interlocked.Increment(ref running);
+        public override void OperationCompleted() { System.Threading.Interlocked.Decrement(ref running); queue.Add(() => { }); }
+
+        // Runs queued work until no handler is still running (or those running wait for the
+        // user's answer) and nothing has arrived for quietMs; at most 30 s.
+        public void RunUntilIdle(int quietMs = 150, Func<bool> waitingForUser = null)
         {
             System.Threading.SynchronizationContext.SetSynchronizationContext(this);
-            while (queue.TryTake(out var action, quietMs)) action();
+            var deadline = DateTime.Now.AddSeconds(30);
+            while (DateTime.Now < deadline)
+            {
+                if (queue.TryTake(out var action, quietMs)) action();
+                else if (running <= 0 || waitingForUser?.Invoke() == true) break;
+            }
         }
     }
 }

@@ -46,7 +46,7 @@ namespace AndroidHost
             phone.Activity = (Activity)Activator.CreateInstance(type);
             phone.Subscribe();
             type.GetMethod("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(phone.Activity, new object[] { new Bundle() });
-            Looper.MainLooper.RunUntilIdle();
+            phone.Pump();
             return phone;
         }
 
@@ -125,7 +125,7 @@ namespace AndroidHost
         // Runs the main thread's queued work and draws the screen as text.
         public string Render()
         {
-            Looper.MainLooper.RunUntilIdle();
+            Pump();
             var app = Application.Current;
             EnablePages(app.MainPage);
             foreach (var p in app.MainPage.Navigation.ModalStack) EnablePages(p);
@@ -133,7 +133,7 @@ namespace AndroidHost
             var popups = PopupNavigation.Instance.PopupStack;
             var modal = app.MainPage.Navigation.ModalStack;
             SendAppearing(popups.Count > 0 ? popups[popups.Count - 1] : modal.Count > 0 ? modal[modal.Count - 1] : app.MainPage);
-            Looper.MainLooper.RunUntilIdle();
+            Pump();
 
             items.Clear();
             var sb = new StringBuilder();
@@ -196,7 +196,7 @@ namespace AndroidHost
             return string.Join(" ", ((IElementController)e).LogicalChildren.Select(Texts).Where(t => !string.IsNullOrEmpty(t)));
         }
 
-        void Walk(Element e, StringBuilder sb, int depth)
+        void Walk(Element e, StringBuilder sb, int depth, bool quiet = false)
         {
             if (e is VisualElement ve && !ve.IsVisible) return;
             var view = e as View;
@@ -217,12 +217,12 @@ namespace AndroidHost
                     var text = TextOf(l);
                     if (string.IsNullOrEmpty(text) && tapAction == null) return;
                     if (tapAction != null) AddItem(sb, text, tapAction, null, depth);
-                    else sb.Append(' ', depth * 2).AppendLine(text);
+                    else if (!quiet) sb.Append(' ', depth * 2).AppendLine(text);
                     return;
                 case Image img:
                     var src = (img.Source as FileImageSource)?.File ?? (img.Source as UriImageSource)?.Uri?.ToString();
                     if (tapAction != null) AddItem(sb, $"(image {src})", tapAction, null, depth);
-                    else if (src != null) sb.Append(' ', depth * 2).AppendLine($"(image {src})");
+                    else if (src != null && !quiet) sb.Append(' ', depth * 2).AppendLine($"(image {src})");
                     return;
                 case ListView lv:
                     var cells = ((ITemplatedItemsView<Cell>)lv).TemplatedItems;
@@ -231,8 +231,7 @@ namespace AndroidHost
                         var cell = cells[i];
                         int index = i;
                         AddItem(sb, ("(row) " + (cell is ViewCell v ? Texts(v.View) : (cell as TextCell)?.Text)).TrimEnd(), () => lv.NotifyRowTapped(index, cell), null, depth);
-                        if (cell is ViewCell vc && vc.View != null) Walk(vc.View, sb, depth + 1);
-                        else if (cell is TextCell tc) sb.Append(' ', depth * 2 + 2).AppendLine($"{tc.Text} {tc.Detail}");
+                        if (cell is ViewCell vc && vc.View != null) Walk(vc.View, sb, depth + 1, true);
                     }
                     return;
             }
@@ -240,10 +239,13 @@ namespace AndroidHost
             {
                 AddItem(sb, ("(tap) " + Texts(e)).TrimEnd(), tapAction, null, depth);
                 depth++;
+                quiet = true;
             }
             foreach (var child in ((IElementController)e).LogicalChildren.ToList())
-                Walk(child, sb, depth);
+                Walk(child, sb, depth, quiet);
         }
+
+        void Pump() => Looper.MainLooper.RunUntilIdle(30, () => overlays.Count > 0 || Dialog.Current is AlertDialog);
 
         public IReadOnlyList<string> Items => items.Select(i => i.Text).ToList();
 
@@ -252,7 +254,7 @@ namespace AndroidHost
             var item = items[n - 1];
             if (item.Tap == null) throw new InvalidOperationException($"[{n}] cannot be tapped");
             item.Tap();
-            Looper.MainLooper.RunUntilIdle();
+            Pump();
         }
 
         public void Type(int n, string text)
@@ -260,7 +262,7 @@ namespace AndroidHost
             var item = items[n - 1];
             if (item.Type == null) throw new InvalidOperationException($"[{n}] takes no text");
             item.Type(text);
-            Looper.MainLooper.RunUntilIdle();
+            Pump();
         }
 
         // The first element whose text holds the given words.
@@ -276,7 +278,7 @@ namespace AndroidHost
             if (Dialog.Current != null) Dialog.Current.Dismiss();
             else if (overlays.Count > 0) { var o = overlays[overlays.Count - 1]; overlays.Remove(o); o.Buttons.Last().Answer(); }
             else Activity.OnBackPressed();
-            Looper.MainLooper.RunUntilIdle();
+            Pump();
         }
     }
 }

@@ -25,6 +25,10 @@ namespace RENVABEX.Server
 
     public class Yonghu
     {
+        public string Sjhm, Xingming, Mima, Touxiang, Code, Yaoqingma, Tianxiedeyaoqingma;
+        public List<Quanjilu> Quanjilu { get; } = new List<Quanjilu>();
+        public int Quan(int leixing) => Quanjilu.Where(j => j.Leixing == leixing).Sum(j => j.Shuliang);
+
         public List<JsonObject> Tiezi { get; } = new List<JsonObject>();
         public HashSet<int> Chakanjianli { get; } = new HashSet<int>();
         public HashSet<int> Chakanqiye { get; } = new HashSet<int>();
@@ -33,7 +37,7 @@ namespace RENVABEX.Server
         public List<JsonObject> Renwu { get; } = new List<JsonObject>();
     }
 
-    public static class Houduan
+    public static partial class Houduan
     {
         public static WebApplication Build(string[] args)
         {
@@ -44,6 +48,7 @@ namespace RENVABEX.Server
             var seed = Path.Combine(AppContext.BaseDirectory, "seed.json");
             var db = JsonSerializer.Deserialize<Shuju>(File.ReadAllText(seed));
             Map(app, db);
+            MapYonghu(app, db);
             return app;
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using AndroidHost;
 using Xunit;
 
@@ -23,8 +24,8 @@ namespace RENVABEX.Tests
             var phone = Houduanfuwu.Launch();
             phone.Render();
             phone.Tap(phone.Find("(menu) open"));
-            phone.Render();
-            Assert.Contains("(row) 企业招聘 3", phone.Items);
+            var screen = phone.Render();
+            Assert.True(phone.Items.Contains("(row) 企业招聘 3"), screen);
             Assert.Contains("(row) 发过的帖子 0", phone.Items);
 
             phone.Tap(phone.Find("(row) 定时任务"));
@@ -34,8 +35,7 @@ namespace RENVABEX.Tests
         [Fact]
         public void Menu_stays_usable_when_the_server_is_down()
         {
-            Environment.SetEnvironmentVariable("RENVABEX_SERVER", "http://127.0.0.1:9/");
-            var phone = Phone.Launch();
+            var phone = Houduanfuwu.Launch(houduan: "http://127.0.0.1:9/");
             phone.Render();
             phone.Tap(phone.Find("(menu) open"));
             var screen = phone.Render();

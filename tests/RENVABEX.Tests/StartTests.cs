@@ -15,7 +15,7 @@ namespace RENVABEX.Tests
         [Fact]
         public void Start_shows_the_menu_and_the_home()
         {
-            var phone = Phone.Launch();
+            var phone = Houduanfuwu.Launch();
             phone.Render();
 
             var root = Assert.IsType<ShiFou>(Application.Current.MainPage);
@@ -33,7 +33,7 @@ namespace RENVABEX.Tests
         [Fact]
         public void Size_scales_design_units_to_the_screen_width()
         {
-            Phone.Launch();
+            Houduanfuwu.Launch();
             App.ScreenWidth = 750;
             var size = Application.Current.Resources["size"];
 

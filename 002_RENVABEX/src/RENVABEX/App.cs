@@ -21,6 +21,9 @@ namespace RENVABEX
         public static string Yanzheng;
         public static double zhuangtailanHeight;
 
+        /// <summary>The logged-in account; null when logged out.</summary>
+        public static Models.Zhanghu zhanghu;
+
         /// <summary>The back end's base address.</summary>
         public static string laiyuan => Services.Houduan.Dizhi;
 
@@ -34,6 +37,7 @@ namespace RENVABEX
             Resources.Add("mjbaocun", ImageSource.FromFile("mjbaocun.png"));
             Resources.Add("mjchehui", ImageSource.FromFile("mjchehui.png"));
             Resources.Add("Heibaise", Color.White);
+            zhanghu = Models.Zhanghu.Duqu();
             MainPage = new Views.ShiFou.ShiFou();
         }
 

@@ -4,7 +4,10 @@
  */
 using System;
 using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace RENVABEX.Services
 {
@@ -28,5 +31,18 @@ namespace RENVABEX.Services
             response.EnsureSuccessStatusCode();
             return await response.Content.ReadAsStringAsync();
         }
+
+        /// <summary>POST a JSON body to a path relative to the base address; returns the answer's body.</summary>
+        public static async Task<string> Post(string lujing, object body)
+        {
+            var content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
+            var response = await client.PostAsync(Dizhi + lujing.TrimStart('/'), content);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsStringAsync();
+        }
+
+        /// <summary>A call whose answer is {code, message, data}: code 0 is success.</summary>
+        public static async Task<JObject> Diaoyong(string lujing, object body = null)
+            => JObject.Parse(body == null ? await Get(lujing) : await Post(lujing, body));
     }
 }

@@ -5,9 +5,12 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Input;
 using System.Threading.Tasks;
 using MvvmHelpers;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using RENVABEX.Models;
 using RENVABEX.Services;
 using Xamarin.Forms;
@@ -27,6 +30,12 @@ namespace RENVABEX.ViewModels.MainPage
         public string Zhaopinquan { get => zhaopinquan; set => SetProperty(ref zhaopinquan, value); }
         public string Fatiequan { get => fatiequan; set => SetProperty(ref fatiequan, value); }
         public ObservableCollection<Liebiaomode> liebiaoModes_list { get; } = new ObservableCollection<Liebiaomode>();
+        public ICommand Tianxieyaoqingmacm { get; }
+
+        public MasterDetailPageMasterViewModel()
+        {
+            Tianxieyaoqingmacm = new Command(async () => await Tianxieyaoqingma());
+        }
 
         // Each entry: the key of its count on the back end, icon, name and the page it opens
         // (null while that page is not in the app).
@@ -45,14 +54,24 @@ namespace RENVABEX.ViewModels.MainPage
         public async Task Shuaxin()
         {
             Dictionary<string, int> tongji = null;
+            JToken jilu = null;
             try
             {
-                tongji = JsonConvert.DeserializeObject<Dictionary<string, int>>(await Houduan.Get("api/Caidan/Tongji?sjhm="));
+                var sjhm = Uri.EscapeDataString(App.zhanghu?.Sjhm ?? "");
+                tongji = JsonConvert.DeserializeObject<Dictionary<string, int>>(await Houduan.Get("api/Caidan/Tongji?sjhm=" + sjhm));
+                if (App.zhanghu != null) jilu = (await Houduan.Diaoyong("api/Yonghu/Xinxi?sjhm=" + sjhm))["data"];
             }
             catch (Exception)
             {
                 App.MthodToast("网络异常，请检查网络后重试");
             }
+            Xianshidengluanniu = jilu == null || jilu.Type == JTokenType.Null;
+            Yonghumingcheng = Xianshidengluanniu ? "" : (string)jilu["Xingming"];
+            Yonghutouxiang = Xianshidengluanniu ? null : (string)jilu["Touxiang"];
+            Jianliquan = Xianshidengluanniu ? "0" : (string)jilu["Jianliquan"];
+            Zhaopinquan = Xianshidengluanniu ? "0" : (string)jilu["Zhaopinquan"];
+            Fatiequan = Xianshidengluanniu ? "0" : (string)jilu["Fatiequan"];
+            Shifoumeiyoutianxieyaoqingma = !Xianshidengluanniu && !(bool)jilu["Yitianxieyaoqingma"];
             liebiaoModes_list.Clear();
             foreach (var c in Caidan)
                 liebiaoModes_list.Add(new Liebiaomode
@@ -62,6 +81,38 @@ namespace RENVABEX.ViewModels.MainPage
                     Shengyutiaoshu = tongji != null && tongji.TryGetValue(c.Jian, out var n) ? n.ToString() : "",
                     Yemian = c.Yemian
                 });
+        }
+
+        async Task Tianxieyaoqingma()
+        {
+            var yaoqingma = await Application.Current.MainPage.DisplayPromptAsync("填写邀请码", "请输入邀请您的同行的邀请码", "确定", "取消");
+            if (string.IsNullOrWhiteSpace(yaoqingma)) return;
+            try
+            {
+                var jieguo = await Houduan.Diaoyong("api/Yonghu/Tianxieyaoqingma", new { App.zhanghu.Sjhm, Yaoqingma = yaoqingma });
+                App.MthodToast((string)jieguo["message"]);
+            }
+            catch (Exception)
+            {
+                App.MthodToast("网络异常，请检查网络后重试");
+            }
+            await Shuaxin();
+        }
+
+        /// <summary>The usage of one voucher type ("0" résumé, "1" recruitment, "2" posting), one line a record.</summary>
+        public async Task<string> Quanmingxi(string leixing)
+        {
+            try
+            {
+                var jieguo = await Houduan.Diaoyong($"api/Yonghu/Quanmingxi?sjhm={Uri.EscapeDataString(App.zhanghu.Sjhm)}&leixing={leixing}");
+                if ((int)jieguo["code"] != 0) return (string)jieguo["message"];
+                var hang = jieguo["data"].Select(j => $"{j["Shijian"]}  {j["Shuoming"]}  {((int)j["Shuliang"] > 0 ? "+" : "")}{j["Shuliang"]}");
+                return hang.Any() ? string.Join("\n", hang) : "暂无使用记录";
+            }
+            catch (Exception)
+            {
+                return "网络异常，请检查网络后重试";
+            }
         }
     }
 }

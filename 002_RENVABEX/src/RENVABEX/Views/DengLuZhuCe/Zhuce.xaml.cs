@@ -56,11 +56,11 @@ namespace RENVABEX.Views.DengLuZhuCe
             //返回
             if (!string.IsNullOrEmpty(ExtendMethod.sourceUrl))
             {
-                model.Xiayibu(ExtendMethod.sourceUrl);
+                model.Xiayibu.Execute(ExtendMethod.sourceUrl);
              }
             else
             {
-                App.Current.MainPage = new ShiFou();
+                App.Current.MainPage = new ShiFou.ShiFou();
             }
            
         }

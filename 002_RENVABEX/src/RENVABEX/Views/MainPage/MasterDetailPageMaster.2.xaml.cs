@@ -13,6 +13,7 @@ using Rg.Plugins.Popup.Events;
 using Xamarin.Essentials;
 using System;
 using RENVABEX.ViewModels.MainPage;
+using RENVABEX.Views.DengLuZhuCe;
 namespace RENVABEX.Views.MainPage
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
@@ -134,14 +135,25 @@ namespace RENVABEX.Views.MainPage
 
         private void gerenxinxi_Tapped(object sender, EventArgs e)
         {
+            if (App.zhanghu == null) Button_Clicked(sender, e);
         }
 
-        private void Button_Clicked(object sender, EventArgs e)
+        private async void Button_Clicked(object sender, EventArgs e)
         {
+            var xuanze = await DisplayActionSheet("登陆/注册", "取消", null, "验证码登录/注册", "重置密码");
+            if (xuanze == "验证码登录/注册") Application.Current.MainPage = new Zhuce();
+            else if (xuanze == "重置密码") Application.Current.MainPage = new Chongzhimima();
         }
 
-        private void quanshiyognmingxi_Tapped(object sender, EventArgs e)
+        private async void quanshiyognmingxi_Tapped(object sender, EventArgs e)
         {
+            if (App.zhanghu == null)
+            {
+                Button_Clicked(sender, e);
+                return;
+            }
+            var leixing = (string)((TappedEventArgs)e).Parameter;
+            await DisplayAlert(new[] { "简历券", "招聘券", "发帖券" }[int.Parse(leixing)] + "使用明细", await model.Quanmingxi(leixing), "确定");
         }
 
         private void liebiao_ItemTapped(object sender, ItemTappedEventArgs e)
