@@ -195,7 +195,10 @@ namespace Android.OS
     // runs when the device stand-in pumps it, one item at a time, on its own thread.
     public class Looper : System.Threading.SynchronizationContext
     {
-        public static readonly Looper MainLooper = new Looper();
+        public static Looper MainLooper { get; private set; } = new Looper();
+
+        // A new main thread queue for an app that starts anew; what the old one held is dropped.
+        public static void PrepareMainLooper() => MainLooper = new Looper();
         readonly System.Collections.Concurrent.BlockingCollection<Action> queue = new System.Collections.Concurrent.BlockingCollection<Action>();
 
         int running;

@@ -148,7 +148,7 @@ namespace Xamarin.Forms.Platform.Android
         };
         public Color GetNamedColor(string name) => Color.Default;
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => new System.Net.Http.HttpClient().GetStreamAsync(uri, cancellationToken);
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+        public IIsolatedStorageFile GetUserStoreForApplication() => new AppStore();
         public void OpenUriAction(Uri uri) => global::Android.Device.Screen.Add("(opened) " + uri);
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {
@@ -157,6 +157,18 @@ namespace Xamarin.Forms.Platform.Android
         }
         public void QuitApplication() { }
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(100, 20));
+    }
+
+    // The app's private storage (Forms keeps its image cache there): a folder in the data folder.
+    class AppStore : IIsolatedStorageFile
+    {
+        static string Full(string path) => Path.Combine(global::Android.Device.DataDir, "store", path);
+        public Task CreateDirectoryAsync(string path) { Directory.CreateDirectory(Full(path)); return Task.CompletedTask; }
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult((DateTimeOffset)File.GetLastWriteTimeUtc(Full(path)));
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => Task.FromResult<Stream>(new FileStream(Full(path), mode, access));
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) => Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
     }
 
     class HeadlessTicker : Ticker

@@ -40,6 +40,7 @@ namespace AndroidHost
         public static Phone Launch()
         {
             var phone = new Phone();
+            Looper.PrepareMainLooper();
             System.Threading.SynchronizationContext.SetSynchronizationContext(Looper.MainLooper);
             var droid = Assembly.Load("RENVABEX.Android");
             var type = droid.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);

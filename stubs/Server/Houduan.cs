@@ -25,7 +25,9 @@ namespace RENVABEX.Server
 
     public class Yonghu
     {
-        public string Sjhm, Xingming, Mima, Touxiang, Code, Yaoqingma, Tianxiedeyaoqingma;
+        public string Sjhm, Xingming, Mima, Touxiang, Code, Yaoqingma, Tianxiedeyaoqingma, QQ, Youxiang;
+        public byte[] Touxiangtupian;
+        public List<string> Fankui { get; } = new List<string>();
         public List<Quanjilu> Quanjilu { get; } = new List<Quanjilu>();
         public int Quan(int leixing) => Quanjilu.Where(j => j.Leixing == leixing).Sum(j => j.Shuliang);
 
@@ -49,6 +51,7 @@ namespace RENVABEX.Server
             var db = JsonSerializer.Deserialize<Shuju>(File.ReadAllText(seed));
             Map(app, db);
             MapYonghu(app, db);
+            MapGerenxinxi(app, db);
             return app;
         }
 

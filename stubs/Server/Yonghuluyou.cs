@@ -35,7 +35,7 @@ namespace RENVABEX.Server
 
         static object Jilu(Yonghu y) => new
         {
-            y.Sjhm, y.Xingming, y.Touxiang, y.Yaoqingma,
+            y.Sjhm, y.Xingming, y.Touxiang, y.Yaoqingma, y.QQ, y.Youxiang,
             Jianliquan = y.Quan(0), Zhaopinquan = y.Quan(1), Fatiequan = y.Quan(2),
             Yitianxieyaoqingma = y.Tianxiedeyaoqingma != null,
             code = y.Code

@@ -22,6 +22,14 @@ namespace RENVABEX.Models
             Application.Current.SavePropertiesAsync();
         }
 
+        public static void Tuichu()
+        {
+            App.zhanghu = null;
+            Application.Current.Properties.Remove("zhanghu");
+            Application.Current.Properties.Remove("Personneldetails");
+            Application.Current.SavePropertiesAsync();
+        }
+
         public static Zhanghu Duqu()
             => Application.Current.Properties.TryGetValue("zhanghu", out var json) ? JsonConvert.DeserializeObject<Zhanghu>((string)json) : null;
     }

@@ -67,7 +67,7 @@ namespace RENVABEX.ViewModels.MainPage
             }
             Xianshidengluanniu = jilu == null || jilu.Type == JTokenType.Null;
             Yonghumingcheng = Xianshidengluanniu ? "" : (string)jilu["Xingming"];
-            Yonghutouxiang = Xianshidengluanniu ? null : (string)jilu["Touxiang"];
+            Yonghutouxiang = Xianshidengluanniu || string.IsNullOrEmpty((string)jilu["Touxiang"]) ? null : Houduan.Dizhi + jilu["Touxiang"];
             Jianliquan = Xianshidengluanniu ? "0" : (string)jilu["Jianliquan"];
             Zhaopinquan = Xianshidengluanniu ? "0" : (string)jilu["Zhaopinquan"];
             Fatiequan = Xianshidengluanniu ? "0" : (string)jilu["Fatiequan"];

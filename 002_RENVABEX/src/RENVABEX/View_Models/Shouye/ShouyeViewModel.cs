@@ -15,7 +15,7 @@ namespace RENVABEX.View_Models.Shouye
     {
         public ObservableCollection<Zhengshujianliliebiao> ZhengshujianliMoel { get; } = new ObservableCollection<Zhengshujianliliebiao>();
 
-        public async Task Jiazai()
+        public async void Jiazai()
         {
             try
             {

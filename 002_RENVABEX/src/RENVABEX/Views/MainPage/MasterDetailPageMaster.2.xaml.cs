@@ -135,7 +135,14 @@ namespace RENVABEX.Views.MainPage
 
         private void gerenxinxi_Tapped(object sender, EventArgs e)
         {
-            if (App.zhanghu == null) Button_Clicked(sender, e);
+            if (App.zhanghu == null)
+            {
+                Button_Clicked(sender, e);
+                return;
+            }
+            var host = (MasterDetailPage)Parent;
+            host.IsPresented = false;
+            host.Detail.Navigation.PushAsync(new Views.GeRenZhongXin.Gerenxinxi());
         }
 
         private async void Button_Clicked(object sender, EventArgs e)
