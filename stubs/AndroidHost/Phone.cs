@@ -41,6 +41,9 @@ namespace AndroidHost
         {
             var phone = new Phone();
             Looper.PrepareMainLooper();
+            // As on Android, the app's personal folder (MyDocuments) lies in its data folder.
+            Environment.SetEnvironmentVariable("HOME", Android.Device.DataDir);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Android.Device.DataDir, "Documents"));
             System.Threading.SynchronizationContext.SetSynchronizationContext(Looper.MainLooper);
             var droid = Assembly.Load("RENVABEX.Android");
             var type = droid.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);

@@ -18,6 +18,7 @@ namespace RENVABEX.Server
         public List<string> Zhuanye { get; set; }
         public List<JsonObject> Jianli { get; set; }
         public List<JsonObject> Qiye { get; set; }
+        public Dictionary<string, List<JsonObject>> Zhandianzhanghao { get; set; }
 
         // Per user (by phone number): what the menu counts.
         public Dictionary<string, Yonghu> Yonghu { get; } = new Dictionary<string, Yonghu>();
@@ -52,6 +53,7 @@ namespace RENVABEX.Server
             Map(app, db);
             MapYonghu(app, db);
             MapGerenxinxi(app, db);
+            MapZhandian(app, db);
             return app;
         }
 

@@ -27,18 +27,18 @@ namespace RENVABEX.Services
         /// <summary>GET a path relative to the base address; returns the answer's body.</summary>
         public static async Task<string> Get(string lujing)
         {
-            var response = await client.GetAsync(Dizhi + lujing.TrimStart('/'));
+            var response = await client.GetAsync(Dizhi + lujing.TrimStart('/')).ConfigureAwait(false);
             response.EnsureSuccessStatusCode();
-            return await response.Content.ReadAsStringAsync();
+            return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
         }
 
         /// <summary>POST a JSON body to a path relative to the base address; returns the answer's body.</summary>
         public static async Task<string> Post(string lujing, object body)
         {
             var content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
-            var response = await client.PostAsync(Dizhi + lujing.TrimStart('/'), content);
+            var response = await client.PostAsync(Dizhi + lujing.TrimStart('/'), content).ConfigureAwait(false);
             response.EnsureSuccessStatusCode();
-            return await response.Content.ReadAsStringAsync();
+            return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
         }
 
         /// <summary>A call whose answer is {code, message, data}: code 0 is success.</summary>

@@ -1,4 +1,3 @@
-using CRMClient.UserControls.fatie_RALTEVO;
 using RALTEVO;
 using LORBEFEN_SAAS_Client.DAL;
 using LORBEFEN_SAAS_Client.Models.SeverModel;
@@ -115,7 +114,7 @@ namespace CRMClient.UserControls.fatie.fatiedal
             try
             {
                 string dizhi = "icmsaas/api/fatiedao360/";
-                Dictionary<string, string> cans = new Dictionary<string, string>() { { "yonghumigncheng", yonghu360mingcheng }, { "zhuanye", zhuanye }, { "biaoti", biaoti }, { "diqu", didian }, { "jiageqian", jiage }, { "jiagenian", hetongnianxian }, { "yongtu", yongtu }, { "xiangxishuoming", fatieneirong }, { "zhanghao", zhanghao }, { "mima", mima } };
+                Dictionary<string, string> cans = new Dictionary<string, string>() { { "yonghumigncheng", yonghu360mingcheng }, { "zhuanye", zhuanye }, { "biaoti", biaoti }, { "diqu", didian }, { "jiageqian", jiage }, { "jiagenian", hetongnianxian }, { "yongtu", yongtu }, { "xiangxishuoming", fatieneirong }, { "zhanghao", zhanghao }, { "mima", mima }, { "zhuceqingkuang", zhuceqingkuang } };
                 severModel_msg messge = dal<severModel_msg>.get_severModel_msg(dizhi, cans);
 
                 return messge.data.msg;

@@ -7,8 +7,6 @@
  * replaced or duplicated. The field must already refer to a table before the method runs, because
  * every statement reads its Keys or calls its Add.
  */
-using CRMClient.Core;
-using CRMClient.ViewModels.fatieVM.guankaowang;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.Linq;
@@ -1195,13 +1193,13 @@ namespace CRMClient.UserControls.fatie.fatiedal
             {
                 LORBEFEN_mubiao_diqudic.Add("湖北省-荆门市", "218");
             }
-            if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省 - 孝感市"))
+            if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省-孝感市"))
             {
-                LORBEFEN_mubiao_diqudic.Add("湖北省 - 孝感市", "219");
+                LORBEFEN_mubiao_diqudic.Add("湖北省-孝感市", "219");
             }
-            if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省 - 荆州"))
+            if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省-荆州市"))
             {
-                LORBEFEN_mubiao_diqudic.Add("湖北省 - 荆州", "220");
+                LORBEFEN_mubiao_diqudic.Add("湖北省-荆州市", "220");
             }
             if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省-黄冈市"))
             {

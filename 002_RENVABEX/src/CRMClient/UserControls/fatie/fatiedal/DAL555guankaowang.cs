@@ -2,25 +2,16 @@
  * Part of the partial class DAL555guankaowang, where fatiechushihua runs two setup calls in a
  * fixed order and the class keeps a releaseFinished field of type release.
  */
-using CRMClient.old_code.pagepart.dd;
-using CRMClient.old_code.pagepart.pub;
-using CRMClient.old_code.pagepart.zq;
-using CRMClient.UserControls.dd;
-using CRMClient.UserControls.pub;
-using CRMClient.UserControls.view.CardView;
 using Xamarin.Forms;
-using CRMClient.old_code.datamap;
-using CRMClient.old_code;
-using RENVABEX.UserControls.pub;
-using RENVABEX.UserControls.fatie.fatiejmp;
-using CRMClient.old_code.pagepart.zq.addselect;
-using CRMClient.UserControls.zq.addselect;
-using sz = RENVABEX.UserControls.pub;
 
+using System.Collections.Generic;
 namespace CRMClient.UserControls.fatie.fatiedal
 {
     internal partial class DAL555guankaowang
     {
+        public Dictionary<string, string> LORBEFEN_mubiao_zhuanyedic = new Dictionary<string, string>();
+        public Dictionary<string, string> LORBEFEN_mubiao_diqudic = new Dictionary<string, string>();
+        public delegate void release(Dictionary<string, string> success);
         private release releaseFinished;
         private void fatiechushihua()
         {
@@ -28,6 +19,12 @@ namespace CRMClient.UserControls.fatie.fatiedal
             // returns only after both calls complete.
             chushihuaiLORBEFEN_mubiao_zhuanyedic();
             chushihuaiLORBEFEN_mubiao_diqudic();
+        }
+
+        // The site's specialty codes are not known: the table stays empty, so a posting to it
+        // ends with "未找到该专业！".
+        private void chushihuaiLORBEFEN_mubiao_zhuanyedic()
+        {
         }
     }
 }

@@ -1162,13 +1162,13 @@ namespace CRMClient.UserControls.fatie.fatiedal
             {
                 LORBEFEN_mubiao_diqudic.Add("湖北省-荆门市", "184");
             }
-            if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省 - 孝感市"))
+            if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省-孝感市"))
             {
-                LORBEFEN_mubiao_diqudic.Add("湖北省 - 孝感市", "176");
+                LORBEFEN_mubiao_diqudic.Add("湖北省-孝感市", "176");
             }
-            if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省 - 荆州"))
+            if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省-荆州市"))
             {
-                LORBEFEN_mubiao_diqudic.Add("湖北省 - 荆州", "180");
+                LORBEFEN_mubiao_diqudic.Add("湖北省-荆州市", "180");
             }
             if (!LORBEFEN_mubiao_diqudic.Keys.Contains("湖北省-黄冈市"))
             {
