@@ -152,8 +152,10 @@ namespace Xamarin.Forms.Platform.Android
         public void OpenUriAction(Uri uri) => global::Android.Device.Screen.Add("(opened) " + uri);
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {
+            // The timer belongs to the app that started it: a new launch's looper never runs it.
+            var looper = global::Android.OS.Looper.MainLooper;
             Timer timer = null;
-            timer = new Timer(_ => global::Android.OS.Looper.MainLooper.Post(() => { if (!callback()) timer.Dispose(); }), null, interval, interval);
+            timer = new Timer(_ => looper.Post(() => { if (!callback()) timer.Dispose(); }), null, interval, interval);
         }
         public void QuitApplication() { }
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(100, 20));

@@ -229,6 +229,7 @@ namespace AndroidHost
                     else if (src != null && !quiet) sb.Append(' ', depth * 2).AppendLine($"(image {src})");
                     return;
                 case ListView lv:
+                    if (lv.Header is View header) Walk(header, sb, depth, quiet);
                     var cells = ((ITemplatedItemsView<Cell>)lv).TemplatedItems;
                     for (int i = 0; i < cells.Count; i++)
                     {

@@ -54,6 +54,7 @@ namespace RENVABEX.Server
             MapYonghu(app, db);
             MapGerenxinxi(app, db);
             MapZhandian(app, db);
+            MapZhanghao(app, db);
             return app;
         }
 

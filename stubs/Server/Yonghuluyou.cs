@@ -30,6 +30,7 @@ namespace RENVABEX.Server
         public static readonly List<(string Sjhm, string Neirong)> Duanxin = new List<(string, string)>();
         static readonly Dictionary<string, Yanzhengma> yanzhengma = new Dictionary<string, Yanzhengma>();
         static readonly Random suiji = new Random();
+        static readonly Dictionary<string, DateTime> yanzhengguo = new Dictionary<string, DateTime>();
 
         static object Jieguo(int code, string message, object data = null) => new { code, message, data };
 
@@ -50,7 +51,9 @@ namespace RENVABEX.Server
             {
                 var sjhm = (string)q["Sjhm"];
                 if (sjhm == null || sjhm.Length != 11 || !sjhm.All(char.IsDigit) || sjhm[0] != '1') return Jieguo(1, "手机号格式不正确");
-                if ((string)q["Leixing"] == "重置密码" && !db.Yonghu.ContainsKey(sjhm)) return Jieguo(1, "该手机号未注册");
+                var leixing = (string)q["Leixing"];
+                if ((leixing == "重置密码" || leixing == "findMyPhone") && !db.Yonghu.ContainsKey(sjhm)) return Jieguo(1, "该手机号未注册");
+                if (leixing == "codeSend" && db.Yonghu.ContainsKey(sjhm)) return Jieguo(1, "该手机号已注册");
                 var ma = suiji.Next(0, 1000000).ToString("D6");
                 yanzhengma[sjhm] = new Yanzhengma { Ma = ma, Guoqi = DateTime.Now.AddMinutes(5) };
                 var neirong = $"您的验证码是{ma}，5分钟内有效。";
@@ -59,8 +62,31 @@ namespace RENVABEX.Server
                 return Jieguo(0, "验证码已发送");
             });
 
-            app.MapPost("/api/Yonghu/Jiaoyanyanzhengma", (JsonObject q)
-                => Jiaoyan((string)q["Sjhm"], (string)q["Yzm"]) ? Jieguo(0, "验证成功") : Jieguo(1, "验证码错误或已过期"));
+            app.MapPost("/api/Yonghu/Jiaoyanyanzhengma", (JsonObject q) =>
+            {
+                if (!Jiaoyan((string)q["Sjhm"], (string)q["Yzm"])) return Jieguo(1, "验证码错误或已过期");
+                yanzhengguo[(string)q["Sjhm"]] = DateTime.Now;
+                return Jieguo(0, "验证成功");
+            });
+
+            // Change of phone: both the old and the new number have passed a code check in the
+            // last ten minutes.
+            app.MapPost("/api/Yonghu/Huanbang", (JsonObject q) =>
+            {
+                string jiu = (string)q["Yonghu"], xin = (string)q["Sjhm"];
+                bool Guo(string s) => s != null && yanzhengguo.TryGetValue(s, out var t) && t > DateTime.Now.AddMinutes(-10);
+                if (!db.Yonghu.TryGetValue(jiu ?? "", out var y)) return Jieguo(1, "用户不存在");
+                if (xin == null || db.Yonghu.ContainsKey(xin)) return Jieguo(1, "该手机号已注册");
+                if (!Guo(jiu) || !Guo(xin)) return Jieguo(1, "请先验证原手机号和新手机号");
+                db.Yonghu.Remove(jiu);
+                y.Sjhm = xin;
+                db.Yonghu[xin] = y;
+                yanzhengguo.Remove(jiu);
+                yanzhengguo.Remove(xin);
+                yanzhengma.Remove(jiu);
+                yanzhengma.Remove(xin);
+                return Jieguo(0, "换绑成功", Jilu(y));
+            });
 
             // Code login of an existing user.
             app.MapPost("/api/Yonghu/Denglu", (JsonObject q) =>

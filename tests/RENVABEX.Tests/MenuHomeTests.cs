@@ -28,7 +28,7 @@ namespace RENVABEX.Tests
             Assert.True(phone.Items.Contains("(row) 企业招聘 3"), screen);
             Assert.Contains("(row) 发过的帖子 0", phone.Items);
 
-            phone.Tap(phone.Find("(row) 定时任务"));
+            phone.Tap(phone.Find("(row) 企业招聘"));
             Assert.Contains("该功能暂未开放", phone.Render());
         }
 

@@ -18,7 +18,7 @@ namespace RENVABEX
         public static string filepath;
 
         /// <summary>"1": the old number is verified before a phone change, "2": it is not.</summary>
-        public static string Yanzheng;
+        public static string Yanzheng = "1";
         public static double zhuangtailanHeight;
 
         /// <summary>The logged-in account; null when logged out.</summary>

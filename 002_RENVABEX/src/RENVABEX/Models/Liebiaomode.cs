@@ -1,6 +1,6 @@
 /*
  * One entry of the side menu's list: icon, name, the count shown at its right, whether the forward
- * arrow shows, and the page it opens.
+ * arrow shows, the page it opens and whether that needs a logged-in user.
  */
 using System;
 using Xamarin.Forms;
@@ -14,5 +14,6 @@ namespace RENVABEX.Models
         public string Shengyutiaoshu { get; set; }
         public bool Xianshitubiao { get; set; } = true;
         public Func<Page> Yemian { get; set; }
+        public bool Xudenglu { get; set; }
     }
 }

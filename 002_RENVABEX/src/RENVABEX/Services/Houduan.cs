@@ -43,6 +43,6 @@ namespace RENVABEX.Services
 
         /// <summary>A call whose answer is {code, message, data}: code 0 is success.</summary>
         public static async Task<JObject> Diaoyong(string lujing, object body = null)
-            => JObject.Parse(body == null ? await Get(lujing) : await Post(lujing, body));
+            => JObject.Parse(body == null ? await Get(lujing).ConfigureAwait(false) : await Post(lujing, body).ConfigureAwait(false));
     }
 }

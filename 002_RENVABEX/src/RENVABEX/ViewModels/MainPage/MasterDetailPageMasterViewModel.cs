@@ -37,17 +37,17 @@ namespace RENVABEX.ViewModels.MainPage
             Tianxieyaoqingmacm = new Command(async () => await Tianxieyaoqingma());
         }
 
-        // Each entry: the key of its count on the back end, icon, name and the page it opens
-        // (null while that page is not in the app).
-        static readonly (string Jian, string Tubiao, string Mingcheng, Func<Page> Yemian)[] Caidan =
+        // Each entry: the key of its count on the back end, icon, name, the page it opens (null
+        // while that page is not in the app) and whether it needs a logged-in user.
+        static readonly (string Jian, string Tubiao, string Mingcheng, Func<Page> Yemian, bool Xudenglu)[] Caidan =
         {
-            ("Faguodetiezi", "fatie_icon.png", "发过的帖子", null),
-            ("Wochakandejianli", "jianli_icon.png", "我查看的简历", null),
-            ("Wochakandeqiye", "qiye_icon.png", "我查看的企业", null),
-            ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", null),
-            ("Qiyezhaopin", "zhaopin_icon.png", "企业招聘", null),
-            ("Zhanghuanquan", "anquan_icon.png", "账号安全", null),
-            ("Dingshirenwu", "renwu_icon.png", "定时任务", null),
+            ("Faguodetiezi", "fatie_icon.png", "发过的帖子", null, true),
+            ("Wochakandejianli", "jianli_icon.png", "我查看的简历", null, true),
+            ("Wochakandeqiye", "qiye_icon.png", "我查看的企业", null, true),
+            ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", null, true),
+            ("Qiyezhaopin", "zhaopin_icon.png", "企业招聘", null, false),
+            ("Zhanghuanquan", "anquan_icon.png", "账号安全", () => new Views.ZhangHuAnQuan.Zhanghuanquan(), true),
+            ("Dingshirenwu", "renwu_icon.png", "定时任务", null, true),
         };
 
         /// <summary>Reloads the entries and their counts; with the back end down the entries stay, without counts.</summary>
@@ -79,7 +79,8 @@ namespace RENVABEX.ViewModels.MainPage
                     TupianSouce = c.Tubiao,
                     Mingcheng = c.Mingcheng,
                     Shengyutiaoshu = tongji != null && tongji.TryGetValue(c.Jian, out var n) ? n.ToString() : "",
-                    Yemian = c.Yemian
+                    Yemian = c.Yemian,
+                    Xudenglu = c.Xudenglu
                 });
         }
 

@@ -166,6 +166,11 @@ namespace RENVABEX.Views.MainPage
         private void liebiao_ItemTapped(object sender, ItemTappedEventArgs e)
         {
             var entry = (RENVABEX.Models.Liebiaomode)e.Item;
+            if (entry.Xudenglu && App.zhanghu == null)
+            {
+                Button_Clicked(sender, e);
+                return;
+            }
             if (entry.Yemian == null)
             {
                 DisplayAlert(entry.Mingcheng, "该功能暂未开放", "确定");

@@ -16,6 +16,10 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
+using System.Windows.Input;
+using Application = Xamarin.Forms.Application;
+using VisualElement = Xamarin.Forms.VisualElement;
+using Entry = Xamarin.Forms.Entry;
 
 namespace RENVABEX.Views.ZhangHuAnQuan
 {
@@ -28,7 +32,10 @@ namespace RENVABEX.Views.ZhangHuAnQuan
 		/// </summary>
 		public Xiugaishouji ()
 		{
-			InitializeComponent ();            
+			InitializeComponent ();
+            _Huoqujiushoujidaojishi = _Huoquxinshoujidaojishi = "获取验证码";
+            BindingContext = this;
+            Yanzhengjiushouji = true;            
 		}
         /// <summary>
         /// Also called directly with null arguments by Yanzhenghou to reapply the button state
@@ -87,6 +94,37 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         /// Bound to IsVisible of the new-number grid, while Yanzhengjiushouji below controls the
         /// old-number grid; both start false.
         /// </summary>
+        public Command Command { get; set; }
+        public ICommand Huoqujiushoujiyanzhengmacm => new Command(() => Huoqujiushoujidaojishi = Huoqujiushoujidaojishi);
+        public ICommand huoquxinshoujiyanzhengma => new Command(() => Huoquxinshoujidaojishi = Huoquxinshoujidaojishi);
+        public ICommand Wanchengcm => new Command(() => Wancheng = "完成");
+
+        /// <summary>下一步: the back end checks the old number's code, then the new number is asked for.</summary>
+        public ICommand Xiayibu => new Command(async () =>
+        {
+            var code = App.Yanzheng == "2" ? App.zhanghu.Yzm : Jiushoujiyanzhengma;
+            if (string.IsNullOrEmpty(code) || code.Length < 6)
+            {
+                VisingService.Shouji("请输入验证码。", "text");
+                return;
+            }
+            try
+            {
+                var jieguo = await VisingService.ShouJi(App.zhanghu.Sjhm, "1", code, "普通用户端APP换绑手机验证码");
+                if (jieguo.code != 0)
+                {
+                    VisingService.Shouji(jieguo.message, "text");
+                    return;
+                }
+                Yanzhengjiushouji = false;
+                Yanzhengxinshouji = true;
+            }
+            catch (Exception)
+            {
+                VisingService.Shouji("网络获取异常请稍后重试", "text");
+            }
+        });
+
         private bool _Yanzhengxinshouji;
         public bool Yanzhengxinshouji { set { _Yanzhengxinshouji = value; OnPropertyChanged(); } get { return _Yanzhengxinshouji; } }
         private bool _Yanzhengjiushouji;
@@ -101,6 +139,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             Yanzhengxinshouji = false;
             Yanzhengjiushouji = false;
             Command = new Command(async () => MagicNavigation.Current.PopModalAsync());
+            Command.Execute(null);
         }
         private bool _Huoqujiushoujianniu = true;
         private string _Jiushojianniuyanse = "1";
@@ -130,7 +169,8 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         /// </summary>
         private bool dsjline = false;
         private bool dsjlxinshou = false;
-        bool Huoquxinshoujianniu = true;
+        bool _Huoquxinshoujianniu = true;
+        public bool Huoquxinshoujianniu { set { _Huoquxinshoujianniu = value; OnPropertyChanged(); } get { return _Huoquxinshoujianniu; } }
 
         bool Xiugai = true;
         public string Huoqujiushoujiyanzhengma { set { _Huoqujiushoujiyanzhengma = value; OnPropertyChanged(); } get { return _Huoqujiushoujiyanzhengma; } }
@@ -213,7 +253,6 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                     Jiushojianniuyanse = "1";
                    
                     Huoqujiushoujidaojishi = "重新获取";
-                    VisingService.xiugaishouji(App.zhanghu.Sjhm,"1", "findMyPhone");
                 }
                 // Reads the field again because nested assignments above may already have changed
                 // it in the same call.
@@ -233,55 +272,21 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                         
                         else
                         {
-                            // Reassigning here re-enters this setter in the "重新获取 " branch before
-                            // the button is disabled and before djishijishi clears djs.
+                            // A refused send leaves the button ready for another try.
+                            if (App.Yanzheng == "1" && !VisingService.xiugaishouji(App.zhanghu.Sjhm, "1", "findMyPhone"))
+                            {
+                                return;
+                            }
+                            // Marks the countdown as running.
                             Huoqujiushoujidaojishi = "重新获取 ";
                             Huoqujiushoujianniu = false;
                             Huoqujiushoujiyanzhengma = "倒计时 "+ RemainingSeconds1.ToString() +"s";
-                            if (App.Yanzheng == "1")
-                            {
-                                VisingService.xiugaishouji(App.zhanghu.Sjhm, "1", "findMyPhone");
-                            }
 
                             djishijishi();
                         }
 
 
                     }
-                }
-                if (_Huoqujiushoujidaojishi == "重新获取 ")
-                {
-
-                    if (djs == true)
-                    {
-                        if(Huoquxinshoujianniu == true)
-                        {
-                            // Cleared before the number check, so an invalid new number still
-                            // leaves Huoquxinshoujianniu false until a countdown end or reset sets
-                            // it true.
-                            Huoquxinshoujianniu = false;
-                            if(VisingService.ValidatePhone(Xinshoujihao) == false)
-                            {
-                                VisingService.Shouji("您当前输入的手机号不符合规则，请重新输入！", "text");
-                                return;
-                            }
-                            else
-                            {
-                                VisingService.xiugaishouji(Xinshoujihao, "2", "codeSend");
-
-                                djishijinshou();
-                            }
-                           
-                                
-                            
-                        }    
-
-                    }
-                    else
-                    {
-                        return;
-                    }
-
                 }
 
             }
@@ -314,50 +319,26 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 else if (_Huoquxinshoujidaojishi == "获取验证码")
                 {
                     Xinshojianniuyanse = "1"; 
-                    // Nested call: if the new button is enabled it becomes "重新获取 ", disables the
-                    // button, shows the countdown and sends a "findMyPhone" request to the new
-                    // number; this line then sends "codeSend" once the nested calls return.
+                    // Nested call: checks the new number, sends it the code and starts its
+                    // countdown.
                     Huoquxinshoujidaojishi = "重新获取";
-                    VisingService.xiugaishouji(Xinshoujihao, "2", "codeSend");
                 }
                 else if (_Huoquxinshoujidaojishi == "重新获取")
                 {
                     if (Huoquxinshoujianniu == true)
                     {
+                        if (VisingService.ValidatePhone(Xinshoujihao) == false)
+                        {
+                            VisingService.Shouji("您当前输入的手机号不符合规则，请重新输入！", "text");
+                            return;
+                        }
+                        if (!VisingService.xiugaishouji(Xinshoujihao, "2", "codeSend")) return;
                         Huoquxinshoujidaojishi = "重新获取 ";
                         Huoquxinshoujianniu = false;
                         Huoquxinshoujiyanzhengma = "倒计时 "  + RemainingSeconds1.ToString() + "s";
-                        VisingService.xiugaishouji(Xinshoujihao, "2", "findMyPhone");
-                        djishijishi();
+                        djishijinshou();
                     }
                        
-                }
-                else if (_Huoquxinshoujidaojishi == "重新获取 ")
-                {
-                    if (djs == true)
-                    {
-                        if (Huoquxinshoujianniu == true)
-                        {
-                            if(VisingService.ValidatePhone(Xinshoujihao) == false)
-                            {
-                                VisingService.Shouji("您当前输入的手机号不符合规则，请重新输入！", "text");
-                                return;
-
-                            }
-                            else
-                            {
-                                Huoquxinshoujianniu = false;
-                                djishijishi();
-                                VisingService.xiugaishouji(Xinshoujihao, "2", "findMyPhone");
-                            }
-                            
-                        }
-                    }
-                    else
-                    {
-                        return;
-                    }
-
                 }
                 OnPropertyChanged();
 
@@ -463,11 +444,11 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                     // navigating on.
                     if(App.Yanzheng == "1")
                     {
-                        VisingService.xiugaishouji(Xinshoujihao, "2", "usingPhone");
+                        if (!VisingService.xiugaishouji(Xinshoujihao, "2", "usingPhone")) return;
                        }
-                    else
+                    else if (!Yongyanzm())
                     {
-                        Yongyanzm();
+                        return;
                     }
                     
                         VisingService.Shouji("验证通过,请进行下一步", "text");
@@ -497,7 +478,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         /// Scode 500 sets App.Yanzheng to "1" and returns quietly, 1013 reports that the number
         /// does not exist, and any other code shows the server message.
         /// </summary>
-        private async void Yongyanzm()
+        private bool Yongyanzm()
         {
 
            
@@ -511,19 +492,19 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             }
             else if(response.Scode == 1013){
                 VisingService.Shouji("您的手机号不存在", "text");
-                return;
+                return false;
             }
             else
             {
                 VisingService.Shouji(response.Smsg, "text");
-                return;
+                return false;
             }
+            return true;
         }
        
         /// <summary>
-        /// Resetting both texts to "获取验证码" triggers the sending cascades in both setters; because
-        /// dsjline and dsjlxinshou are cleared first, the countdowns those cascades start stop on
-        /// their first tick.
+        /// Both texts go back to "获取验证码" without running their setters, so nothing is sent;
+        /// clearing dsjline and dsjlxinshou stops the running countdowns.
         /// </summary>
         public void dsjved()
         {
@@ -531,8 +512,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             dsjlxinshou = false;
             Huoqujiushoujianniu = true;
             Huoquxinshoujianniu = true;
-            Huoqujiushoujidaojishi = "获取验证码";
-            Huoquxinshoujidaojishi = "获取验证码";
+            _Huoqujiushoujidaojishi = _Huoquxinshoujidaojishi = "获取验证码";
             Xinshoujihao = null;
             djs = true;
             RemainingSeconds1 = VisingService.Daojishi;
@@ -550,6 +530,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         {
             RemainingSeconds1 = VisingService.Daojishi;
             djs = false;
+            dsjline = true;
             Device.StartTimer(TimeSpan.FromSeconds(1), () => {
 
                 if (RemainingSeconds1 > 0 && dsjline)
@@ -563,10 +544,10 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 {
                     Huoqujiushoujiyanzhengma = "重新获取";
                     RemainingSeconds1 = VisingService.Daojishi;
+                    // Set while the button is still off, so the setter's "重新获取" branch sends
+                    // nothing; the next tap sends again.
+                    Huoqujiushoujidaojishi = "重新获取";
                     Huoqujiushoujianniu = true;
-                    // djs is still false here, so the re-entered setter returns from its "重新获取 "
-                    // branch without sending; djs is restored only afterwards.
-                    Huoqujiushoujidaojishi = "重新获取 ";
                     djs = true;
                     return false;
                 }
@@ -578,14 +559,13 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         }
         /// <summary>
         /// New-number countdown, identical to djishijishi but gated by dsjlxinshou and writing the
-        /// new-number texts; started alongside djishijishi, both decrement the shared
-        /// RemainingSeconds1 on each tick.
+        /// new-number texts.
         /// </summary>
         public void djishijinshou()
         {
             RemainingSeconds1 = VisingService.Daojishi;
             djs = false;
-          
+            dsjlxinshou = true;
 
             Device.StartTimer(TimeSpan.FromSeconds(1), () => {
 
@@ -600,10 +580,9 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 {
                     Huoquxinshoujiyanzhengma = "重新获取";
                     RemainingSeconds1 = VisingService.Daojishi;
+                    // As in djishijishi, set while the button is still off, so nothing is sent.
+                    Huoquxinshoujidaojishi = "重新获取";
                     Huoquxinshoujianniu = true;
-                    // As in djishijishi, djs stays false during this assignment so the re-entered
-                    // setter returns without sending.
-                    Huoquxinshoujidaojishi = "重新获取 ";
                     djs = true;
                     return false;
                 }
@@ -784,7 +763,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 Padding = new Thickness(0)
             };
             Grid.SetColumn(btnhuoquyanzengma, 1);
-            btnhuoquyanzengma.SetBinding(Button.CommandProperty, new Binding("Huoqujiushoujiyanzhengma"));
+            btnhuoquyanzengma.SetBinding(Button.CommandProperty, new Binding("Huoqujiushoujiyanzhengmacm"));
             btnhuoquyanzengma.SetBinding(VisualElement.IsEnabledProperty, new Binding("Huoqujiushoujianniu"));
             btnhuoquyanzengma.SetBinding(Button.TextProperty, new Binding("Huoqujiushoujidaojishi"));
             btnhuoquyanzengma.SetBinding(Button.BorderColorProperty, new Binding("Jiushojianniuyanse"));
@@ -939,7 +918,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 TextColor = Color.White,
                 HorizontalOptions = LayoutOptions.FillAndExpand
             };
-            wancheng.SetBinding(Button.CommandProperty, new Binding("Wancheng"));
+            wancheng.SetBinding(Button.CommandProperty, new Binding("Wanchengcm"));
             wancheng.SetBinding(View.MarginProperty, Size("m[20-10-20-10]"));
             wancheng.SetBinding(Button.FontSizeProperty, Size("wpx[16]"));
             wancheng.SetBinding(VisualElement.HeightRequestProperty, Size("wpx[40]"));

@@ -12,13 +12,9 @@ using Xamarin.Forms.Xaml;
 using RENVABEX.Models;
 using ImageCircle.Forms.Plugin.Abstractions;
 using Newtonsoft.Json;
-using RENVABEX.Resx;
 using PanCardView;
-using RENVABEX.Helper;
-using RENVABEX.BLL;
 namespace RENVABEX.Views.ZhangHuAnQuan
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Zhanghuanquan : ContentPage
     {
         /// <summary>
@@ -137,7 +133,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 TextColor = blue,
                 BorderWidth = 1
             };
-            nameScope.RegisterName("btnbangdingzhanghao", btnbangdingzhanghao);
+            ((Xamarin.Forms.Internals.INameScope)nameScope).RegisterName("btnbangdingzhanghao", btnbangdingzhanghao);
             Grid.SetColumn(btnbangdingzhanghao, 2);
             // The link-account button shows only while the item's Shifoukeyibangdingzhanghao is
             // true. Its CommandParameter carries the item's website info for the click handler.
@@ -169,7 +165,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 StyleId = "xiugaizhanghuxinxi",
                 NumberOfTapsRequired = 1
             };
-            nameScope.RegisterName("xiugaizhanghuxinxi", xiugaizhanghuxinxi);
+            ((Xamarin.Forms.Internals.INameScope)nameScope).RegisterName("xiugaizhanghuxinxi", xiugaizhanghuxinxi);
             xiugaizhanghuxinxi.Tapped += xiugaizhanghuxinxi_Tapped;
             // The edit handler gets the main account's info through CommandParameter. The
             // sub-account row hands its own account info to the same handler.
@@ -196,7 +192,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 TextColor = gray,
                 Padding = new Thickness(0)
             };
-            nameScope.RegisterName("jiechubangding", jiechubangding);
+            ((Xamarin.Forms.Internals.INameScope)nameScope).RegisterName("jiechubangding", jiechubangding);
             Grid.SetColumn(jiechubangding, 2);
             jiechubangding.Clicked += jiechubangding_Clicked;
             // Both unbind buttons share jiechubangding_Clicked, so the handler tells the main
@@ -229,7 +225,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 StyleId = "xiugaizhanghuxinxi1",
                 NumberOfTapsRequired = 1
             };
-            nameScope.RegisterName("xiugaizhanghuxinxi1", xiugaizhanghuxinxi1);
+            ((Xamarin.Forms.Internals.INameScope)nameScope).RegisterName("xiugaizhanghuxinxi1", xiugaizhanghuxinxi1);
             // The handler is the same as the main row's; CommandParameter is
             // Zhanghaobangidngxinxi1 here, which identifies the sub account.
             xiugaizhanghuxinxi1.Tapped += xiugaizhanghuxinxi_Tapped;

@@ -14,6 +14,10 @@ using Xamarin.Essentials;
 using System.Net.NetworkInformation;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
+using CRMClient.UserControls.fatie.fatiedal;
+using RENVABEX.Services;
 
 namespace RENVABEX.Views.ZhangHuAnQuan
 {
@@ -27,6 +31,8 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         public Zhanghuanquan()
         {
             InitializeComponent();
+            BindingContext = this;
+            zhanghaoliebiao.ItemTemplate = new DataTemplate(LoadZhanghaoCell);
             //初始化网络监测
             NetWork.InitWorkInfo();
         }
@@ -40,14 +46,14 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 // only when WangLuoJianCe(1) returns true.
                 if (NetWork.development)
                 {
-                    Navigation.PushAsync(new XiugaishoujiUsername());
+                    Navigation.PushAsync(new Xiugaishouji());
                 }
                 else
                 {
                     //检测网络状况是否良好
                     if (RuanJianKaiGuan.WangLuoJianCe(1))
                     {
-                        Navigation.PushAsync(new XiugaishoujiUsername());
+                        Navigation.PushAsync(new Xiugaishouji());
                     }
                 }
             }
@@ -98,6 +104,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         }
         private async void ShujuShuaxin()
         {
+            Yonghushouji = App.zhanghu.Sjhm;
             // The flag only toggles the error overlay; the load below still runs whether or not
             // the check passed.
             if (RuanJianKaiGuan.WangLuoJianCe(0) == false)
@@ -123,6 +130,67 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         /// <summary>
         /// 获取网站账户数据
         /// </summary>
+        private async void btnbangdingzhanghao_Clicked(object sender, EventArgs e)
+        {
+            var wangzhan = (WangZhanYongHu.Wangzhan)((Button)sender).CommandParameter;
+            var zhanghao = await DisplayPromptAsync("绑定新账号", "请输入" + wangzhan.wangzhanmingcheng + "的账号", "下一步", "取消");
+            if (string.IsNullOrWhiteSpace(zhanghao)) return;
+            var mima = await DisplayPromptAsync("绑定新账号", "请输入" + zhanghao.Trim() + "的密码", "绑定", "取消");
+            if (string.IsNullOrEmpty(mima)) return;
+            await Zhanghaocaozuo("api/Zhanghao/Bangding", wangzhan.Id, zhanghao.Trim(), mima);
+        }
+
+        private async void xiugaizhanghuxinxi_Tapped(object sender, EventArgs e)
+        {
+            var zhanghao = (WangZhanYongHu.Bangdingzhanghao)((TappedEventArgs)e).Parameter;
+            var mima = await DisplayPromptAsync("修改账户信息", "请输入" + zhanghao.zhanghao + "的新密码", "确定", "取消");
+            if (string.IsNullOrEmpty(mima)) return;
+            await Zhanghaocaozuo("api/Zhanghao/Xiugai", zhanghao.Wangzhan, zhanghao.zhanghao, mima);
+        }
+
+        private async void jiechubangding_Clicked(object sender, EventArgs e)
+        {
+            var zhanghao = (WangZhanYongHu.Bangdingzhanghao)((Button)sender).CommandParameter;
+            if (!await DisplayAlert("解除绑定", "确定解除绑定" + zhanghao.zhanghao + "？", "确定", "取消")) return;
+            await Zhanghaocaozuo("api/Zhanghao/Jiechu", zhanghao.Wangzhan, zhanghao.zhanghao, null);
+        }
+
+        // With a password, the site checks the account first; a refusal is shown and nothing is stored.
+        private async Task Zhanghaocaozuo(string lujing, string wangzhan, string zhanghao, string mima)
+        {
+            var cuowu = mima == null ? null : await Wangzhanjiancha(wangzhan, zhanghao, mima);
+            if (cuowu != null)
+            {
+                Hudong.CreateToast(cuowu);
+                return;
+            }
+            try
+            {
+                var jieguo = await Houduan.Diaoyong(lujing, new { App.zhanghu.Sjhm, Wangzhan = wangzhan, Zhanghao = zhanghao, Mima = mima });
+                Hudong.CreateToast((string)jieguo["message"]);
+            }
+            catch (Exception)
+            {
+                Hudong.CreateToast("网络异常，请稍后重试");
+            }
+            ShujuShuaxin();
+        }
+
+        // Logs in to the site with its DAL: null when the site takes the account, else why not.
+        private static async Task<string> Wangzhanjiancha(string wangzhan, string zhanghao, string mima)
+        {
+            if (wangzhan == "360")
+            {
+                var jieguo = new DAL360().yanzheng360zhanghao(zhanghao, mima);
+                return jieguo == "验证成功" ? null : jieguo;
+            }
+            string xiaoxi = null;
+            var denglu = wangzhan == "138"
+                ? await new DAL138guakao().denglu(zhanghao, mima, new CookieCollection(), d => xiaoxi = d["message"])
+                : await new DAL325().denglu(zhanghao, mima, new CookieCollection(), d => xiaoxi = d["message"]);
+            return denglu.shifoudenglu ? null : xiaoxi ?? "登陆异常";
+        }
+
         private async void GetListwangyzhanshu()
         {
             // Three stored accounts give "已绑定（3个账号）"; with no "listzhanghu" entry the getter
