@@ -33,7 +33,7 @@ namespace RENVABEX.Droid
             
             builder.SetPositiveButton("确定", (s, e) =>
               {
-                  if (App.shoujixinhao.Contains("Xiaomi") || App.shoujixinhao.Contains("Vivo"))
+                  if (App.shoujixinhao.Contains("Xiaomi") || App.shoujixinhao.ToLower().Contains("vivo"))
                   {
                       tiaozhuandaoyingyongshangdian();
                   }
@@ -79,6 +79,10 @@ namespace RENVABEX.Droid
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                (pd as ProgressDialog).Dismiss();
             }
         }
 
@@ -171,8 +175,21 @@ namespace RENVABEX.Droid
         }
 
 
-        public void jianchagengxin()
+        // Asks the back end for the latest version; a newer one is offered, forced or not as the
+        // back end says.
+        public async void jianchagengxin()
         {
+            try
+            {
+                var zuixin = (await RENVABEX.Services.Houduan.Diaoyong("api/Banben/Zuixin"))["data"];
+                if ((int)zuixin["Banbenhao"] > App.dangqianbanbenhao)
+                {
+                    xianshigengxintishi(!(bool)zuixin["Qiangzhi"]);
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
      

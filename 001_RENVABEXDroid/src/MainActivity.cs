@@ -75,6 +75,7 @@ namespace RENVABEX.Droid
             ImageCircleRenderer.Init();
             regToWx();
             LoadApplication(new App());
+            new Gengxinchengxu().jianchagengxin();
 
 
         }

@@ -18,7 +18,7 @@ namespace Android
         public static readonly List<string> Screen = new List<string>();
         public static string DataDir = Path.Combine(Path.GetTempPath(), "RENVABEX.Droid");
         public static string PackageName = "com.renvabex.droid";
-        public static int VersionCode = 1;
+        public static int VersionCode = 2;
     }
 
     public static class Manifest
@@ -153,7 +153,7 @@ namespace Android.Content
         public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
         public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
 
-        public override string ToString() => $"Intent {Action} {Data} {Type} {Component?.PackageName}/{Component?.ClassName}".TrimEnd();
+        public override string ToString() => $"Intent {Action} {Data} {Type} {(Component == null ? "" : Component.PackageName + "/" + Component.ClassName)}".Replace("  ", " ").TrimEnd();
     }
 
     public class ClipboardManager : Java.Lang.Object { }

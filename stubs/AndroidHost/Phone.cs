@@ -191,6 +191,23 @@ namespace AndroidHost
             }
         }
 
+        readonly System.Runtime.CompilerServices.ConditionalWeakTable<Entry, Xamarin.Forms.Platform.Android.EntryRenderer> renderers = new System.Runtime.CompilerServices.ConditionalWeakTable<Entry, Xamarin.Forms.Platform.Android.EntryRenderer>();
+
+        // An entry with an exported renderer gets it, as on the device; its look is shown.
+        string Look(Entry entry)
+        {
+            var type = Registrar.Registered.GetHandlerType(entry.GetType());
+            if (type == null || !typeof(Xamarin.Forms.Platform.Android.EntryRenderer).IsAssignableFrom(type)) return "";
+            if (!renderers.TryGetValue(entry, out var renderer))
+            {
+                renderer = (Xamarin.Forms.Platform.Android.EntryRenderer)Activator.CreateInstance(type, Activity);
+                renderer.SetElement(entry);
+                renderers.Add(entry, renderer);
+            }
+            var c = renderer.Control;
+            return $" [{(c.Background as Android.Graphics.Drawables.GradientDrawable)?.ToString() ?? "plain"}, padding {c.PaddingLeft}/{c.PaddingRight}px]";
+        }
+
         // The visible texts inside an element, in order.
         static string Texts(Element e)
         {
@@ -212,7 +229,7 @@ namespace AndroidHost
                     AddItem(sb, "(button) " + b.Text, () => { if (b.IsEnabled) ((IButtonController)b).SendClicked(); }, null, depth);
                     return;
                 case Entry en:
-                    AddItem(sb, $"(entry) {en.Placeholder}: {(en.IsPassword ? new string('*', (en.Text ?? "").Length) : en.Text)}", null, t => en.Text = t, depth);
+                    AddItem(sb, $"(entry) {en.Placeholder}: {(en.IsPassword ? new string('*', (en.Text ?? "").Length) : en.Text)}{Look(en)}", null, t => en.Text = t, depth);
                     return;
                 case Editor ed:
                     AddItem(sb, $"(editor) {ed.Placeholder}: {ed.Text}", null, t => ed.Text = t, depth);

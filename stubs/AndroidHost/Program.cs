@@ -3,6 +3,8 @@
 using System;
 using AndroidHost;
 
+// RENVABEX_VERSIONCODE installs another version of the app (the manifest's is 2), e.g. an older one.
+if (int.TryParse(Environment.GetEnvironmentVariable("RENVABEX_VERSIONCODE"), out var versionCode)) Android.Device.VersionCode = versionCode;
 var phone = Phone.Launch();
 while (true)
 {

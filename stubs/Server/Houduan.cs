@@ -19,6 +19,7 @@ namespace RENVABEX.Server
         public List<JsonObject> Jianli { get; set; }
         public List<JsonObject> Qiye { get; set; }
         public Dictionary<string, List<JsonObject>> Zhandianzhanghao { get; set; }
+        public JsonObject Banben { get; set; }
 
         // Per user (by phone number): what the menu counts.
         public Dictionary<string, Yonghu> Yonghu { get; } = new Dictionary<string, Yonghu>();
@@ -55,6 +56,10 @@ namespace RENVABEX.Server
             MapGerenxinxi(app, db);
             MapZhandian(app, db);
             MapZhanghao(app, db);
+
+            // The app's latest version, and the package that updates.example serves for it.
+            app.MapGet("/api/Banben/Zuixin", () => Jieguo(0, "", db.Banben));
+            app.MapGet("/APK/dy.apk", () => Results.Bytes(System.Text.Encoding.ASCII.GetBytes("RENVABEX APK " + db.Banben["Banbenhao"]), "application/vnd.android.package-archive")).RequireHost("updates.example");
             return app;
         }
 

@@ -183,6 +183,7 @@ namespace RENVABEX.Views.MainPage
 
         private void yaotnghang_Tapped(object sender, EventArgs e)
         {
+            DependencyService.Get<RENVABEX.Services.Gongyong.IWeixin>().Dakaiweixin();
         }
     }
 }
