@@ -24,11 +24,7 @@ namespace RENVABEX.Tests
         static string Prompt(Phone phone, string row, string text)
         {
             phone.Tap(phone.Find(row));
-            phone.Render();
-            var entry = phone.Find("(entry)");
-            phone.Type(entry, text);
-            phone.Tap(entry + 1);
-            return phone.Render();
+            return Houduanfuwu.Huida(phone, text);
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace RENVABEX.Tests
         // A fresh install unless keep: the app's data folder is emptied first.
         public static Phone Launch(bool keep = false, string houduan = null)
         {
-            Android.Device.DataDir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "RENVABEX.Tests");
+            Android.Device.DataDir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "RENVABEX.Tests", Environment.ProcessId.ToString());
             if (!keep && System.IO.Directory.Exists(Android.Device.DataDir)) System.IO.Directory.Delete(Android.Device.DataDir, true);
             if (server == null)
             {
@@ -32,6 +32,19 @@ namespace RENVABEX.Tests
                 var text = RENVABEX.Server.Houduan.Duanxin.Last(d => d.Sjhm == sjhm).Neirong;
                 return System.Text.RegularExpressions.Regex.Match(text, @"\d{6}").Value;
             }
+        }
+
+        // Answers the prompts on the screen one after another (typed, then the accept button).
+        public static string Huida(Phone phone, params string[] daan)
+        {
+            foreach (var d in daan)
+            {
+                phone.Render();
+                var entry = phone.Find("(entry)");
+                phone.Type(entry, d);
+                phone.Tap(entry + 1);
+            }
+            return phone.Render();
         }
 
         // Signs a new user up through the menu and the sign-up page.

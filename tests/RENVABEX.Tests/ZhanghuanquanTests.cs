@@ -20,18 +20,6 @@ namespace RENVABEX.Tests
             return phone;
         }
 
-        static string Huida(Phone phone, params string[] daan)
-        {
-            foreach (var d in daan)
-            {
-                phone.Render();
-                var entry = phone.Find("(entry)");
-                phone.Type(entry, d);
-                phone.Tap(entry + 1);
-            }
-            return phone.Render();
-        }
-
         [Fact]
         public void Job_board_accounts_are_checked_by_the_site_then_bound_and_unbound()
         {
@@ -41,17 +29,17 @@ namespace RENVABEX.Tests
 
             var bangding = phone.Items.Select((t, i) => (t, i)).Where(x => x.t == "(button) 绑定新账号").Select(x => x.i + 1).ToList();
             phone.Tap(bangding[2]);
-            Assert.Contains("账号密码错误或该账号为个人账号", Huida(phone, "geren360", "pub360"));
+            Assert.Contains("账号密码错误或该账号为个人账号", Houduanfuwu.Huida(phone, "geren360", "pub360"));
             Assert.Contains("(row) 未绑定 360挂靠网 绑定新账号", phone.Items);
 
             phone.Tap(bangding[2]);
-            Assert.Contains("(toast) 绑定成功", Huida(phone, "hj360", "pub360"));
+            Assert.Contains("(toast) 绑定成功", Houduanfuwu.Huida(phone, "hj360", "pub360"));
             Assert.Contains(phone.Items, t => t.StartsWith("(row) 已绑定 360挂靠网") && t.Contains("hj360"));
 
             phone.Tap(bangding[0]);
-            Assert.Contains("用户名或密码错误", Huida(phone, "13900000000", "wrong"));
+            Assert.Contains("用户名或密码错误", Houduanfuwu.Huida(phone, "13900000000", "wrong"));
             phone.Tap(bangding[0]);
-            Assert.Contains("(toast) 绑定成功", Huida(phone, "13900000000", "guakao138"));
+            Assert.Contains("(toast) 绑定成功", Houduanfuwu.Huida(phone, "13900000000", "guakao138"));
             Assert.Contains(phone.Items, t => t.StartsWith("(row) 已绑定 138挂靠网") && t.Contains("13900000000"));
 
             phone.Tap(phone.Items.ToList().FindLastIndex(t => t == "(button) 解除绑定") + 1);
