@@ -14,8 +14,8 @@ namespace RENVABEX.Server
 {
     public class Shuju
     {
-        public List<string> Diqu { get; set; }
-        public List<string> Zhuanye { get; set; }
+        public List<JsonObject> Diqu { get; set; }
+        public List<JsonObject> Zhuanye { get; set; }
         public List<JsonObject> Jianli { get; set; }
         public List<JsonObject> Qiye { get; set; }
         public Dictionary<string, List<JsonObject>> Zhandianzhanghao { get; set; }
@@ -56,6 +56,7 @@ namespace RENVABEX.Server
             MapGerenxinxi(app, db);
             MapZhandian(app, db);
             MapZhanghao(app, db);
+            MapZhiwei(app, db);
 
             // The app's latest version, and the package that updates.example serves for it.
             app.MapGet("/api/Banben/Zuixin", () => Jieguo(0, "", db.Banben));

@@ -44,7 +44,7 @@ namespace RENVABEX.ViewModels.MainPage
             ("Faguodetiezi", "fatie_icon.png", "发过的帖子", null, true),
             ("Wochakandejianli", "jianli_icon.png", "我查看的简历", null, true),
             ("Wochakandeqiye", "qiye_icon.png", "我查看的企业", null, true),
-            ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", null, true),
+            ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", () => new Views.YiJianFaTie.Yijianfatieye(), true),
             ("Qiyezhaopin", "zhaopin_icon.png", "企业招聘", null, false),
             ("Zhanghuanquan", "anquan_icon.png", "账号安全", () => new Views.ZhangHuAnQuan.Zhanghuanquan(), true),
             ("Dingshirenwu", "renwu_icon.png", "定时任务", null, true),

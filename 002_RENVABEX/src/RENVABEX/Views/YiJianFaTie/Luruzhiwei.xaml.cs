@@ -13,14 +13,12 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using RENVABEX.Models;
-using RENVABEX.Views.CaiNiaoGuanJia;
 using Xamarin.Essentials;
 using RENVABEX.Services;
 using Newtonsoft.Json;
-using RENVABEX.Views.Registers;
 using System.Net.Http;
 using RENVABEX.Services.Gongyong;
-using RENVABEX.Views.ZhaoPinQiuZhi;
+using MvvmHelpers;
 using Rg.Plugins.Popup.Extensions;
 
 namespace RENVABEX.Views.YiJianFaTie
@@ -150,7 +148,7 @@ namespace RENVABEX.Views.YiJianFaTie
       
 
         //跳转到 选择专业  页面
-        public async void Xuanzezhuanye(object canshu)
+        public async void Xuanzezhuanyefangfa(object canshu)
         {
             
             // Handles only "0", "1" and "2". Any other value, such as the "3" given to the
@@ -218,7 +216,7 @@ namespace RENVABEX.Views.YiJianFaTie
         /// listing is submitted and a counter is incremented. If tanxuanbox does not exist, the
         /// listing is submitted whether or not a phone number exists.
         /// </summary>
-        public void Wancheng()
+        public void Wanchengfangfa()
         {
                 var yonghuid = Constandata.quanjuzhaopinzhiweifabuzhibiao.LShouji;
 
@@ -538,7 +536,10 @@ namespace RENVABEX.Views.YiJianFaTie
             liebiao.Children.Add(Fengexian("wpx[1]", new Thickness(10, 0, 10, 0)));
 
             // 社保地
-            var shebaoHang = Hang("1");
+            var shebaoHang = Hang(null);
+            var shebaoDianji = new TapGestureRecognizer();
+            shebaoDianji.Tapped += Shebaodi_Tapped;
+            shebaoHang.GestureRecognizers.Add(shebaoDianji);
             shebaoHang.Children.Add(Zuobiaoqian("社保地"));
             var diqu = new Label { VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.EndAndExpand };
             diqu.SetBinding(Label.TextProperty, "Diqumingcheng");

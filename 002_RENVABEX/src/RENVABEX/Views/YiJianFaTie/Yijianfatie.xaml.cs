@@ -7,7 +7,6 @@
  * wired here. Key parts are registered in a name scope private to each cell so they can be found
  * by name within that row.
  */
-using RENVABEX.Main;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
