@@ -231,6 +231,9 @@ namespace AndroidHost
                 case Entry en:
                     AddItem(sb, $"(entry) {en.Placeholder}: {(en.IsPassword ? new string('*', (en.Text ?? "").Length) : en.Text)}{Look(en)}", null, t => en.Text = t, depth);
                     return;
+                case SearchBar sousuo:
+                    AddItem(sb, $"(search) {sousuo.Placeholder}: {sousuo.Text}", null, t => { sousuo.Text = t; ((ISearchBarController)sousuo).OnSearchButtonPressed(); }, depth);
+                    return;
                 case Editor ed:
                     AddItem(sb, $"(editor) {ed.Placeholder}: {ed.Text}", null, t => ed.Text = t, depth);
                     return;
@@ -253,6 +256,7 @@ namespace AndroidHost
                         var cell = cells[i];
                         int index = i;
                         AddItem(sb, ("(row) " + (cell is ViewCell v ? Texts(v.View) : (cell as TextCell)?.Text)).TrimEnd(), () => lv.NotifyRowTapped(index, cell), null, depth);
+                        ((IListViewController)lv).SendCellAppearing(cell);
                         if (cell is ViewCell vc && vc.View != null) Walk(vc.View, sb, depth + 1, true);
                     }
                     return;

@@ -65,17 +65,38 @@ namespace RENVABEX.Server
             app.MapGet("/api/Zhanghao/Fatiezhanghao", (string sjhm)
                 => db.Yonghu.TryGetValue(sjhm ?? "", out var y) ? Jieguo(0, "", y.Zhanghao) : Jieguo(1, "用户不存在"));
 
+            // A post made: what was posted (a copy of the position) where, when, and the site's answer.
             app.MapPost("/api/Tiezi/Jilu", (JsonObject q) =>
             {
                 if (!db.Yonghu.TryGetValue((string)q["Sjhm"] ?? "", out var y)) return Jieguo(1, "用户不存在");
-                if (!y.Zhiwei.Any(z => (int)z["Id"] == (int?)q["Zhiweiid"])) return Jieguo(1, "职位不存在");
+                var z = y.Zhiwei.FirstOrDefault(z => (int)z["Id"] == (int?)q["Zhiweiid"]);
+                if (z == null) return Jieguo(1, "职位不存在");
                 y.Tiezi.Add(new JsonObject
                 {
-                    ["Zhiweiid"] = (int)q["Zhiweiid"], ["Wangzhan"] = (string)q["Wangzhan"], ["Biaoti"] = (string)q["Biaoti"],
-                    ["Fatieshijian"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm")
+                    ["Id"] = y.Tiezi.Count + 1, ["Fatieshijian"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                    ["Fatiexiangqing"] = new JsonObject
+                    {
+                        ["biaoti"] = (string)q["Biaoti"], ["wangzhan"] = (string)q["Wangzhan"], ["zhuanye"] = (string)z["zhuanye"],
+                        ["diqu"] = (string)z["diqu"], ["neirong"] = (string)z["xiangxishuoming"], ["jieguo"] = (string)q["Jieguo"]
+                    }
                 });
                 return Jieguo(0, "已记录");
             });
+
+            // The posts made, newest first, narrowed by title words, specialty, region and site, a page at a time.
+            app.MapGet("/api/Tiezi/Liebiao", (string sjhm, string biaoti, string zhuanye, string diqu, string wangzhan, int? page, int? size) =>
+            {
+                if (!db.Yonghu.TryGetValue(sjhm ?? "", out var y)) return Jieguo(1, "用户不存在");
+                int p = Math.Max(page ?? 1, 1), n = Math.Clamp(size ?? 10, 1, 50);
+                bool Tiaojian(string zhi, string key, JsonNode x) => string.IsNullOrEmpty(zhi) || ((string)x["Fatiexiangqing"][key]).Contains(zhi);
+                return Jieguo(0, "", y.Tiezi.AsEnumerable().Reverse()
+                    .Where(x => Tiaojian(biaoti, "biaoti", x) && Tiaojian(zhuanye, "zhuanye", x) && Tiaojian(diqu, "diqu", x) && Tiaojian(wangzhan, "wangzhan", x))
+                    .Skip((p - 1) * n).Take(n));
+            });
+
+            // The specialty categories and their specialties, from the trades.
+            app.MapGet("/api/Shujuzidian/zhuanye", () => db.Zhuanye.SelectMany(g => g["Zhuanye"].AsArray().Select(z => ((string)z).Split('-')))
+                .GroupBy(z => z[0]).Select(g => new { Fenlei = g.Key, Zhuanye = g.Select(z => z[1]).Distinct() }));
         }
     }
 }

@@ -41,6 +41,15 @@ namespace RENVABEX.Services
             return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
         }
 
+        /// <summary>Sends a JSON body with any method to a full address; returns the answer's body.</summary>
+        public static async Task<string> Fasong(string method, string url, string body)
+        {
+            var request = new HttpRequestMessage(new HttpMethod(method), url) { Content = new StringContent(body, Encoding.UTF8, "application/json") };
+            var response = await client.SendAsync(request).ConfigureAwait(false);
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+        }
+
         /// <summary>A call whose answer is {code, message, data}: code 0 is success.</summary>
         public static async Task<JObject> Diaoyong(string lujing, object body = null)
             => JObject.Parse(body == null ? await Get(lujing).ConfigureAwait(false) : await Post(lujing, body).ConfigureAwait(false));

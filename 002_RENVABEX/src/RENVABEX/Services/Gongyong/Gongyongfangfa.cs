@@ -5,7 +5,7 @@ using System.IO;
 
 namespace RENVABEX.Services.Gongyong
 {
-    public static class Gongyongfangfa
+    public static partial class Gongyongfangfa
     {
         /// <summary>The whole text of a file.</summary>
         public static string ReadAllDD(string path) => File.ReadAllText(path);

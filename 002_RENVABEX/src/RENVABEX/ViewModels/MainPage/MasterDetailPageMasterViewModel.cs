@@ -41,7 +41,7 @@ namespace RENVABEX.ViewModels.MainPage
         // while that page is not in the app) and whether it needs a logged-in user.
         static readonly (string Jian, string Tubiao, string Mingcheng, Func<Page> Yemian, bool Xudenglu)[] Caidan =
         {
-            ("Faguodetiezi", "fatie_icon.png", "发过的帖子", null, true),
+            ("Faguodetiezi", "fatie_icon.png", "发过的帖子", () => new Views.FaGuoDeTieZi.Faguodetieziliebiao(), true),
             ("Wochakandejianli", "jianli_icon.png", "我查看的简历", null, true),
             ("Wochakandeqiye", "qiye_icon.png", "我查看的企业", null, true),
             ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", () => new Views.YiJianFaTie.Yijianfatieye(), true),

@@ -22,6 +22,8 @@ namespace RENVABEX.ViewModels.YiJianFaTie
         bool xuanzhong;
         public class Diquxinxi { public string diqumingcheng { get; set; } }
         public Diquxinxi Diqu { get; set; }
+        /// <summary>A province's cities.</summary>
+        public List<string> Zi { get; set; }
         public bool Xuanzhong
         {
             get => xuanzhong;
@@ -112,7 +114,7 @@ namespace RENVABEX.ViewModels.YiJianFaTie
                 {
                     try
                     {
-                        await Houduan.Diaoyong("api/Tiezi/Jilu", new { App.zhanghu.Sjhm, Zhiweiid = zhiwei.Id, Wangzhan = wangzhan, zhiwei.Biaoti });
+                        await Houduan.Diaoyong("api/Tiezi/Jilu", new { App.zhanghu.Sjhm, Zhiweiid = zhiwei.Id, Wangzhan = Wangzhanming[wangzhan], zhiwei.Biaoti, Jieguo = "发帖成功！！" });
                     }
                     catch (Exception)
                     {

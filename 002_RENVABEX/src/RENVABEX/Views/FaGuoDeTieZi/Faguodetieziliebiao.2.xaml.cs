@@ -3,15 +3,12 @@
  * text colour bind to the row's item, while margin and font size bind to a shared "size" resource
  * found by a page-then-application lookup.
  */
-using RENVABEX.Services.ZhuanYe;
 using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static RENVABEX.Services.InterNetServices;
 
 namespace RENVABEX.Views.FaGuoDeTieZi
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Faguodetieziliebiao : ContentPage
     {
         /// <summary>

@@ -8,9 +8,7 @@
  * a tuple.
  */
 using RENVABEX.Config;
-using RENVABEX.Services.Data;
 using RENVABEX.Services.Gongyong;
-using RENVABEX.Services.LeiXingShiTi;
 using RENVABEX.ViewModels.FaGuoDeTieZi;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
@@ -188,6 +186,7 @@ namespace RENVABEX.Views.FaGuoDeTieZi
             listviewfatiejilu.SetBinding(ListView.ItemsSourceProperty, "Listfatiejilu");
             listviewfatiejilu.SetBinding(ListView.RowHeightProperty, SizeBinding("wpx[90]"));
             listviewfatiejilu.SetBinding(ListView.RefreshCommandProperty, "Shuaxinliebiao");
+            listviewfatiejilu.SetBinding(ListView.IsRefreshingProperty, "IsBusy");
             listviewfatiejilu.ItemTapped += listviewfatiejilu_ItemTapped;
             listviewfatiejilu.SetBinding(InfiniteListView.LoadMoreCommandProperty, "Jiazaigengduo");
             listviewfatiejilu.ItemTemplate = new DataTemplate(new FatiejiluItemTemplate { root = this }.LoadDataTemplate);
@@ -403,6 +402,7 @@ namespace RENVABEX.Views.FaGuoDeTieZi
             // The back icon only changes the region panel's height to App.zhuangtailanHeight plus
             // 40; it does not navigate.
             Grddiqu.HeightRequest = App.zhuangtailanHeight + 40;
+            Navigation.PopAsync();
         }
 
 
