@@ -20,6 +20,7 @@ namespace RENVABEX.Server
         public List<JsonObject> Qiye { get; set; }
         public Dictionary<string, List<JsonObject>> Zhandianzhanghao { get; set; }
         public JsonObject Banben { get; set; }
+        public List<JsonObject> Xinzi { get; set; }
 
         // Per user (by phone number): what the menu counts.
         public Dictionary<string, Yonghu> Yonghu { get; } = new Dictionary<string, Yonghu>();
@@ -36,6 +37,8 @@ namespace RENVABEX.Server
         public List<JsonObject> Tiezi { get; } = new List<JsonObject>();
         public HashSet<int> Chakanjianli { get; } = new HashSet<int>();
         public HashSet<int> Chakanqiye { get; } = new HashSet<int>();
+        public Dictionary<int, string> Qiyebiaoqian { get; } = new Dictionary<int, string>();
+        public Dictionary<int, string> Qiyegenjin { get; } = new Dictionary<int, string>();
         public List<JsonObject> Zhiwei { get; } = new List<JsonObject>();
         public List<JsonObject> Zhanghao { get; } = new List<JsonObject>();
         public List<JsonObject> Renwu { get; } = new List<JsonObject>();
@@ -57,6 +60,7 @@ namespace RENVABEX.Server
             MapZhandian(app, db);
             MapZhanghao(app, db);
             MapZhiwei(app, db);
+            MapQiyezhaopin(app, db);
 
             // The app's latest version, and the package that updates.example serves for it.
             app.MapGet("/api/Banben/Zuixin", () => Jieguo(0, "", db.Banben));

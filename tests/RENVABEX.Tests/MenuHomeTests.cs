@@ -19,7 +19,7 @@ namespace RENVABEX.Tests
         }
 
         [Fact]
-        public void Menu_entries_show_the_server_counts_and_tell_of_pages_not_yet_there()
+        public void Menu_entries_show_the_server_counts_and_open_their_pages()
         {
             var phone = Houduanfuwu.Launch();
             phone.Render();
@@ -29,7 +29,7 @@ namespace RENVABEX.Tests
             Assert.Contains("(row) 发过的帖子 0", phone.Items);
 
             phone.Tap(phone.Find("(row) 企业招聘"));
-            Assert.Contains("该功能暂未开放", phone.Render());
+            Assert.Contains("== ContentPage · 企业招聘", phone.Render());
         }
 
         [Fact]

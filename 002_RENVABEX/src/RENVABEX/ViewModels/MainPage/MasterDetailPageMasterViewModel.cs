@@ -43,9 +43,9 @@ namespace RENVABEX.ViewModels.MainPage
         {
             ("Faguodetiezi", "fatie_icon.png", "发过的帖子", () => new Views.FaGuoDeTieZi.Faguodetieziliebiao(), true),
             ("Wochakandejianli", "jianli_icon.png", "我查看的简历", null, true),
-            ("Wochakandeqiye", "qiye_icon.png", "我查看的企业", null, true),
+            ("Wochakandeqiye", "qiye_icon.png", "我查看的企业", () => new ContentPage { Title = "我查看的企业", Content = new Views.WoChaKanDeQiye.Wochakandeqiye() }, true),
             ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", () => new Views.YiJianFaTie.Yijianfatieye(), true),
-            ("Qiyezhaopin", "zhaopin_icon.png", "企业招聘", null, false),
+            ("Qiyezhaopin", "zhaopin_icon.png", "企业招聘", () => new ContentPage { Title = "企业招聘", Content = new Views.QiyeZhaopin.Qiyezhaopinliebiao() }, false),
             ("Zhanghuanquan", "anquan_icon.png", "账号安全", () => new Views.ZhangHuAnQuan.Zhanghuanquan(), true),
             ("Dingshirenwu", "renwu_icon.png", "定时任务", null, true),
         };

@@ -1,6 +1,5 @@
 using System.Net.Http;
 using RENVABEX.Models;
-using RENVABEX.UWP;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;

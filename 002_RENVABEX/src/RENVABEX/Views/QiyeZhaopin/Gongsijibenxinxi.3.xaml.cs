@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace RENVABEX.Views.QiyeZhaopin
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Gongsijibenxinxi : ContentView
     {
         /// <summary>

@@ -10,14 +10,8 @@ using Xamarin.Forms.Xaml;
 
 namespace RENVABEX.Views.QiyeZhaopin
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Gongsijibenxinxi : ContentView
     {
-        public Gongsijibenxinxi()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Checks this view's own dictionary first and falls back to the application's, so a local
         /// "size" entry overrides the shared one; returns null when neither defines it.

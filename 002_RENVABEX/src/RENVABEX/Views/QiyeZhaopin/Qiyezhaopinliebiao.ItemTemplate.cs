@@ -42,21 +42,5 @@ namespace RENVABEX.Views.QiyeZhaopin
             });
         }
 
-        /// <summary>
-        /// A key in this view's Resources wins over Application.Current's, and null is returned
-        /// when neither holds it.
-        /// </summary>
-        private object FindSizeResource()
-        {
-            object value;
-            if (Resources != null && Resources.TryGetValue(SizeResourceKey, out value))
-                return value;
-
-            if (Application.Current != null && Application.Current.Resources != null
-                && Application.Current.Resources.TryGetValue(SizeResourceKey, out value))
-                return value;
-
-            return null;
-        }
     }
 }

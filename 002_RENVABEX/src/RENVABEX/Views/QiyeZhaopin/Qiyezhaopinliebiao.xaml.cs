@@ -25,7 +25,7 @@ namespace RENVABEX.Views.QiyeZhaopin
             // value sets the label directly, with no request.
             if (JObject.Parse(((StackLayout)sender).BindingContext.ToString())["Xinzi"].ToString() == "" || JObject.Parse(((StackLayout)sender).BindingContext.ToString())["Xinzi"].ToString() == null)
             {               
-                ((Label)((StackLayout)((StackLayout)((StackLayout)((StackLayout)((Grid)((StackLayout)sender).Parent).Children[0]).Children[0]).Children[0]).Children[1]).Children[2]).Text = "面议";               
+                ((Label)((StackLayout)((StackLayout)((StackLayout)((Grid)((StackLayout)sender).Parent).Children[0]).Children[1]).Children[1]).Children[0]).Text = "面议";               
             }
             else
             {
@@ -33,7 +33,7 @@ namespace RENVABEX.Views.QiyeZhaopin
                 // The label is only replaced after the awaited request completes, so until then it
                 // keeps its earlier text.
                 var xzjson = await MyHelps.GetRequest($"api/GongyongBase/Xinzijson?xz=" + xz);
-                ((Label)((StackLayout)((StackLayout)((StackLayout)((StackLayout)((Grid)((StackLayout)sender).Parent).Children[0]).Children[0]).Children[0]).Children[1]).Children[2]).Text = MyHelps.GetJArrayString(xzjson, "Mingcheng");
+                ((Label)((StackLayout)((StackLayout)((StackLayout)((Grid)((StackLayout)sender).Parent).Children[0]).Children[1]).Children[1]).Children[0]).Text = MyHelps.GetJArrayString(xzjson, "Mingcheng");
 
             }           
         }

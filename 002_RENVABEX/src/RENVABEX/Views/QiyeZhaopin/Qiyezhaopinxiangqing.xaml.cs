@@ -7,11 +7,6 @@
  * covers the details.
  */
 using System.Net.Http;
-using RENVABEX.CommonTool;
-using RENVABEX.Controls;
-using RENVABEX.Model;
-using RENVABEX.Model.Guanli;
-using RENVABEX.Model.QiyeZhaopin;
 using RENVABEX.Views;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -197,6 +192,9 @@ namespace RENVABEX.Views.QiyeZhaopin
             companyLabel.SetBinding(Label.TextProperty, "Qiyezhaopinxiangqing.qiyemingcheng");
             companyLabel.SetBinding(Label.FontSizeProperty, SizeBinding(size, "wpx[14]"));
             companyLayout.Children.Add(companyLabel);
+            var companyTap = new TapGestureRecognizer();
+            companyTap.Tapped += gongsi_Tapped;
+            companyLayout.GestureRecognizers.Add(companyTap);
             contactLayout.Children.Add(companyLayout);
 
             var phoneLayout = new StackLayout
