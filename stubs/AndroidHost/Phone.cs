@@ -109,6 +109,8 @@ namespace AndroidHost
         {
             var chain = new List<Page>();
             Unwrap(top, chain);
+            // A popup lies over the page: both are on the screen.
+            chain.AddRange(PopupNavigation.Instance.PopupStack);
             foreach (var p in shown.Where(p => !chain.Contains(p)).Reverse()) p.SendDisappearing();
             shown = chain;
             foreach (var p in chain) p.SendAppearing();
@@ -136,7 +138,7 @@ namespace AndroidHost
             foreach (var p in PopupNavigation.Instance.PopupStack) EnablePages(p);
             var popups = PopupNavigation.Instance.PopupStack;
             var modal = app.MainPage.Navigation.ModalStack;
-            SendAppearing(popups.Count > 0 ? popups[popups.Count - 1] : modal.Count > 0 ? modal[modal.Count - 1] : app.MainPage);
+            SendAppearing(modal.Count > 0 ? modal[modal.Count - 1] : app.MainPage);
             Pump();
 
             items.Clear();

@@ -21,6 +21,7 @@ namespace RENVABEX.Server
         public Dictionary<string, List<JsonObject>> Zhandianzhanghao { get; set; }
         public JsonObject Banben { get; set; }
         public List<JsonObject> Xinzi { get; set; }
+        public JsonObject Quanguize { get; set; }
 
         // Per user (by phone number): what the menu counts.
         public Dictionary<string, Yonghu> Yonghu { get; } = new Dictionary<string, Yonghu>();
@@ -36,6 +37,10 @@ namespace RENVABEX.Server
 
         public List<JsonObject> Tiezi { get; } = new List<JsonObject>();
         public HashSet<int> Chakanjianli { get; } = new HashSet<int>();
+        public HashSet<int> Lianxifangshi { get; } = new HashSet<int>();
+        public Dictionary<int, string> Jianlibiaoqian { get; } = new Dictionary<int, string>();
+        public Dictionary<int, string> Jianligenjin { get; } = new Dictionary<int, string>();
+        public List<string> Jubao { get; } = new List<string>();
         public HashSet<int> Chakanqiye { get; } = new HashSet<int>();
         public Dictionary<int, string> Qiyebiaoqian { get; } = new Dictionary<int, string>();
         public Dictionary<int, string> Qiyegenjin { get; } = new Dictionary<int, string>();
@@ -61,6 +66,7 @@ namespace RENVABEX.Server
             MapZhanghao(app, db);
             MapZhiwei(app, db);
             MapQiyezhaopin(app, db);
+            MapJianli(app, db);
 
             // The app's latest version, and the package that updates.example serves for it.
             app.MapGet("/api/Banben/Zuixin", () => Jieguo(0, "", db.Banben));

@@ -12,7 +12,7 @@ namespace RENVABEX.Tests
         {
             var phone = Houduanfuwu.Launch();
             var screen = phone.Render();
-            Assert.Contains("(row) 注册安全工程师 1.8万/年 刘先生 | 武汉 | 初始", phone.Items);
+            Assert.Contains("(row) 注册安全工程师 1.8万/年 刘先生 | 上海市-黄浦 | 初始", phone.Items);
             Assert.Contains("注册安全工程师", screen);
             Assert.Contains("1.8万/年", screen);
             Assert.True(screen.IndexOf("刘先生") < screen.IndexOf("王先生"), "newest first");

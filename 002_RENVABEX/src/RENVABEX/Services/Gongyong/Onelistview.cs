@@ -27,3 +27,16 @@ namespace RENVABEX.Services.Gongyong
         public bool Shifoushezhiyijian { get => (bool)GetValue(ShifoushezhiyijianProperty); set => SetValue(ShifoushezhiyijianProperty, value); }
     }
 }
+
+namespace RENVABEX.Services.Gongyong
+{
+    /// <summary>The content style of a view ("neirongyemian": a content page), set on its root.</summary>
+    public static class Custom_neirongbuju
+    {
+        public static readonly BindableProperty neirongstyleProperty =
+            BindableProperty.CreateAttached("neirongstyle", typeof(string), typeof(Custom_neirongbuju), null);
+
+        public static string Getneirongstyle(BindableObject view) => (string)view.GetValue(neirongstyleProperty);
+        public static void Setneirongstyle(BindableObject view, string value) => view.SetValue(neirongstyleProperty, value);
+    }
+}

@@ -42,7 +42,7 @@ namespace RENVABEX.ViewModels.MainPage
         static readonly (string Jian, string Tubiao, string Mingcheng, Func<Page> Yemian, bool Xudenglu)[] Caidan =
         {
             ("Faguodetiezi", "fatie_icon.png", "发过的帖子", () => new Views.FaGuoDeTieZi.Faguodetieziliebiao(), true),
-            ("Wochakandejianli", "jianli_icon.png", "我查看的简历", null, true),
+            ("Wochakandejianli", "jianli_icon.png", "我查看的简历", () => new ContentPage { Title = "我查看的简历", Content = new Views.WoChaKanDeJianLi.Wochakandejianli { BindingContext = new ViewModels.WoChaKanDeJianLiModel.WochakandejianliViewModel() } }, true),
             ("Wochakandeqiye", "qiye_icon.png", "我查看的企业", () => new ContentPage { Title = "我查看的企业", Content = new Views.WoChaKanDeQiye.Wochakandeqiye() }, true),
             ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", () => new Views.YiJianFaTie.Yijianfatieye(), true),
             ("Qiyezhaopin", "zhaopin_icon.png", "企业招聘", () => new ContentPage { Title = "企业招聘", Content = new Views.QiyeZhaopin.Qiyezhaopinliebiao() }, false),

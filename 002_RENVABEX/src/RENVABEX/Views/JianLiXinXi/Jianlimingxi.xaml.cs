@@ -4,7 +4,6 @@
 using Xamarin.Forms;
 using RENVABEX.ViewModels;
 using RENVABEX.Models;
-using RENVABEX.Controls;
 using System.Collections.Concurrent;
 
 using Xamarin.Forms.Xaml;
