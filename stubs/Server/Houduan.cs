@@ -22,6 +22,9 @@ namespace RENVABEX.Server
         public JsonObject Banben { get; set; }
         public List<JsonObject> Xinzi { get; set; }
         public JsonObject Quanguize { get; set; }
+        /// <summary>The managers' phones: their personnel code lets them cancel tasks.</summary>
+        public List<string> Guanliyuan { get; set; }
+        public List<JsonObject> Renwu { get; } = new List<JsonObject>();
 
         // Per user (by phone number): what the menu counts.
         public Dictionary<string, Yonghu> Yonghu { get; } = new Dictionary<string, Yonghu>();
@@ -67,6 +70,7 @@ namespace RENVABEX.Server
             MapZhiwei(app, db);
             MapQiyezhaopin(app, db);
             MapJianli(app, db);
+            MapRenwu(app, db);
 
             // The app's latest version, and the package that updates.example serves for it.
             app.MapGet("/api/Banben/Zuixin", () => Jieguo(0, "", db.Banben));

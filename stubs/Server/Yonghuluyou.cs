@@ -106,8 +106,8 @@ namespace RENVABEX.Server
                 if (db.Yonghu.ContainsKey(sjhm)) return Jieguo(1, "该手机号已注册，请直接登录");
                 var mima = (string)q["Mima"] ?? "";
                 if (string.IsNullOrWhiteSpace((string)q["Xingming"]) || mima.Length < 6 || mima.Length > 20) return Jieguo(1, "姓名或密码不符合要求");
-                var y = new Yonghu { Sjhm = sjhm, Xingming = (string)q["Xingming"], Mima = mima, Code = "RY" + (db.Yonghu.Count + 1).ToString("D5") };
-                y.Yaoqingma = y.Code.Substring(2) + sjhm.Substring(7);
+                var y = new Yonghu { Sjhm = sjhm, Xingming = (string)q["Xingming"], Mima = mima, Code = db.Guanliyuan.Contains(sjhm) ? "L-RWGL-0202" : "Z-RWGL-0202" };
+                y.Yaoqingma = (db.Yonghu.Count + 1).ToString("D5") + sjhm.Substring(7);
                 var now = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
                 y.Quanjilu.Add(new Quanjilu { Leixing = 0, Shijian = now, Shuliang = 3, Shuoming = "注册赠送" });
                 y.Quanjilu.Add(new Quanjilu { Leixing = 1, Shijian = now, Shuliang = 1, Shuoming = "注册赠送" });

@@ -37,8 +37,8 @@ namespace RENVABEX.ViewModels.MainPage
             Tianxieyaoqingmacm = new Command(async () => await Tianxieyaoqingma());
         }
 
-        // Each entry: the key of its count on the back end, icon, name, the page it opens (null
-        // while that page is not in the app) and whether it needs a logged-in user.
+        // Each entry: the key of its count on the back end, icon, name, the page it opens and
+        // whether it needs a logged-in user.
         static readonly (string Jian, string Tubiao, string Mingcheng, Func<Page> Yemian, bool Xudenglu)[] Caidan =
         {
             ("Faguodetiezi", "fatie_icon.png", "发过的帖子", () => new Views.FaGuoDeTieZi.Faguodetieziliebiao(), true),
@@ -47,7 +47,7 @@ namespace RENVABEX.ViewModels.MainPage
             ("Yijianfatie", "yijianfatie_icon.png", "一键发帖", () => new Views.YiJianFaTie.Yijianfatieye(), true),
             ("Qiyezhaopin", "zhaopin_icon.png", "企业招聘", () => new ContentPage { Title = "企业招聘", Content = new Views.QiyeZhaopin.Qiyezhaopinliebiao() }, false),
             ("Zhanghuanquan", "anquan_icon.png", "账号安全", () => new Views.ZhangHuAnQuan.Zhanghuanquan(), true),
-            ("Dingshirenwu", "renwu_icon.png", "定时任务", null, true),
+            ("Dingshirenwu", "renwu_icon.png", "定时任务", () => new Views.DingShiRenWu.Dingshirenwuliebiao(), true),
         };
 
         /// <summary>Reloads the entries and their counts; with the back end down the entries stay, without counts.</summary>

@@ -4,9 +4,6 @@
  * to the row's BindingContext, while height and font sizes bind to the shared "size" resource.
  * Tapping any column passes that day's object to fasongxiangqing_Tapped.
  */
-using RENVABEX.Processes;
-using RENVABEX.Views.Reports;
-using RENVABEX.Views.WaiJie;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -22,7 +19,7 @@ namespace RENVABEX.Views.DingShiRenWu
             var size = App.Current.Resources["size"];
             var grdriqi = new Grid { StyleId = "grdriqi" };
             // Height follows the resource's wpx indexer with key 50 rather than a fixed value.
-            grdriqi.SetBinding(VisualElement.HeightProperty, new Binding("wpx[50]", source: size));
+            grdriqi.SetBinding(VisualElement.HeightRequestProperty, new Binding("wpx[50]", source: size));
             grdriqi.ColumnSpacing = 0;
             grdriqi.RowSpacing = 0;
             int colcount = 0;

@@ -10,19 +10,12 @@ using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using RENVABEX.Classes;
-using static RENVABEX.Entity.AogetObjectEntity;
 using static RENVABEX.Entity.PersonnelDetailEntity;
 using System.Collections.ObjectModel;
 using Newtonsoft.Json;
-using RENVABEX.Common;
 using System.Threading.Tasks;
-using RENVABEX.Views.RenWu;
-using static RENVABEX.Entity.RenWuTuPianEntity;
 using RENVABEX.ViewModels;
-using RENVABEX.Controls;
 using RENVABEX.Enmu;
-using static RENVABEX.Views.RenWu.RenWuShaiXuanjm;
 
 namespace RENVABEX.Views.DingShiRenWu
 {
@@ -32,7 +25,7 @@ namespace RENVABEX.Views.DingShiRenWu
         /// <summary>
         /// Source for the status ListView; the binding follows additions and removals.
         /// </summary>
-        public ObservableCollection<DingshirenwuxiangqingModel> Listdingshirenwuzhuangtai { get; set; } = new ObservableCollection<DingshirenwuxiangqingModel>();
+        public ObservableCollection<Zhouhang> Listdingshirenwuzhuangtai { get; set; } = new ObservableCollection<Zhouhang>();
         string renwubianma = null;
         string title = null;
         private Grid TopBar;
@@ -128,7 +121,7 @@ namespace RENVABEX.Views.DingShiRenWu
             }
             catch
             {
-                 App.MthodToast("转发失败");
+                 App.MthodToast("取消失败");
             }
         }
         public async void xiugairenwu_Clicked(object sender, EventArgs e)

@@ -171,11 +171,6 @@ namespace RENVABEX.Views.MainPage
                 Button_Clicked(sender, e);
                 return;
             }
-            if (entry.Yemian == null)
-            {
-                DisplayAlert(entry.Mingcheng, "该功能暂未开放", "确定");
-                return;
-            }
             var host = (MasterDetailPage)Parent;
             host.IsPresented = false;
             host.Detail.Navigation.PushAsync(entry.Yemian());

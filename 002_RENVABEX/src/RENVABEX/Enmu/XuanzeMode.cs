@@ -1,0 +1,10 @@
+/*
+ * The modes the shell switches to when a page closes.
+ */
+namespace RENVABEX.Enmu
+{
+    public enum XuanzeMode
+    {
+        Shezhi
+    }
+}
