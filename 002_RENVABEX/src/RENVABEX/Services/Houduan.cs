@@ -50,6 +50,22 @@ namespace RENVABEX.Services
             return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
         }
 
+        /// <summary>A call whose answer's message is shown to the user; null, with a network message shown, when the back end can't be reached.</summary>
+        public static async Task<JObject> Tijiao(string lujing, object body)
+        {
+            try
+            {
+                var jieguo = await Diaoyong(lujing, body);
+                App.MthodToast((string)jieguo["message"]);
+                return jieguo;
+            }
+            catch (Exception)
+            {
+                App.MthodToast("网络异常，请稍后重试");
+                return null;
+            }
+        }
+
         /// <summary>A call whose answer is {code, message, data}: code 0 is success.</summary>
         public static async Task<JObject> Diaoyong(string lujing, object body = null)
             => JObject.Parse(body == null ? await Get(lujing).ConfigureAwait(false) : await Post(lujing, body).ConfigureAwait(false));

@@ -29,6 +29,15 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
         }
         public Color Beijingyanse => Color.FromHex(Xuanzhong ? "#E8F6FE" : "#FFFFFF");
         public Color Zhuanyeyanse => Color.FromHex(Xuanzhong ? "#4FC2F8" : "#333333");
+
+        /// <summary>Fills the list with the back end's specialty categories, each with its specialties.</summary>
+        public static async Task Jiazai(ObservableCollection<Zhuanyehang> liebiao)
+        {
+            var fenlei = JArray.Parse(await Houduan.Get("api/Shujuzidian/zhuanye?zdbm=zhuanye"));
+            liebiao.Clear();
+            foreach (var z in fenlei)
+                liebiao.Add(new Zhuanyehang { Zhuanye = new Zhuanyexinxi { zhuanyemingcheng = (string)z["Fenlei"] }, Zi = z["Zhuanye"].Select(x => (string)x).ToList() });
+        }
     }
 
     public class Fatiejilu
@@ -161,9 +170,7 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
         {
             try
             {
-                Listdiquxiala.Clear();
-                foreach (var d in JArray.Parse(await Houduan.Get("api/Diqu/Liebiao")))
-                    Listdiquxiala.Add(new Diquhang { Diqu = new Diquhang.Diquxinxi { diqumingcheng = (string)d["Sheng"] }, Zi = d["Shi"].Select(x => (string)x).ToList() });
+                await Diquhang.Jiazai(Listdiquxiala);
                 Iswangluoyichangdiqu = false;
             }
             catch (Exception)
@@ -172,9 +179,7 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
             }
             try
             {
-                Listzhuanyexiala.Clear();
-                foreach (var z in JArray.Parse(await Houduan.Get("api/Shujuzidian/zhuanye?zdbm=zhuanye")))
-                    Listzhuanyexiala.Add(new Zhuanyehang { Zhuanye = new Zhuanyehang.Zhuanyexinxi { zhuanyemingcheng = (string)z["Fenlei"] }, Zi = z["Zhuanye"].Select(x => (string)x).ToList() });
+                await Zhuanyehang.Jiazai(Listzhuanyexiala);
                 Iswangluoyichangzhuanye = false;
             }
             catch (Exception)

@@ -112,14 +112,7 @@ namespace RENVABEX.ViewModels.JianLiXinXi
             }
             var liyou = await Application.Current.MainPage.DisplayActionSheet("举报简历", "取消", null, "联系方式无效", "信息不实", "已被挂出");
             if (liyou == null || liyou == "取消") return;
-            try
-            {
-                App.MthodToast((string)(await Houduan.Diaoyong("api/Jianli/Jubao", new { App.zhanghu.Sjhm, Id = id, Liyou = liyou }))["message"]);
-            }
-            catch (Exception)
-            {
-                App.MthodToast("网络异常，请稍后重试");
-            }
+            await Houduan.Tijiao("api/Jianli/Jubao", new { App.zhanghu.Sjhm, Id = id, Liyou = liyou });
         }
     }
 

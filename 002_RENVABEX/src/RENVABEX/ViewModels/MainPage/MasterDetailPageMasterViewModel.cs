@@ -88,15 +88,7 @@ namespace RENVABEX.ViewModels.MainPage
         {
             var yaoqingma = await Application.Current.MainPage.DisplayPromptAsync("填写邀请码", "请输入邀请您的同行的邀请码", "确定", "取消");
             if (string.IsNullOrWhiteSpace(yaoqingma)) return;
-            try
-            {
-                var jieguo = await Houduan.Diaoyong("api/Yonghu/Tianxieyaoqingma", new { App.zhanghu.Sjhm, Yaoqingma = yaoqingma });
-                App.MthodToast((string)jieguo["message"]);
-            }
-            catch (Exception)
-            {
-                App.MthodToast("网络异常，请检查网络后重试");
-            }
+            await Houduan.Tijiao("api/Yonghu/Tianxieyaoqingma", new { App.zhanghu.Sjhm, Yaoqingma = yaoqingma });
             await Shuaxin();
         }
 

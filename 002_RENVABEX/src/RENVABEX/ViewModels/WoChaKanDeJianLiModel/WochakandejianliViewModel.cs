@@ -154,9 +154,7 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
         {
             try
             {
-                Listdiquxiala.Clear();
-                foreach (var d in JArray.Parse(await Houduan.Get("api/Diqu/Liebiao")))
-                    Listdiquxiala.Add(new Diquhang { Diqu = new Diquhang.Diquxinxi { diqumingcheng = (string)d["Sheng"] }, Zi = d["Shi"].Select(x => (string)x).ToList() });
+                await Diquhang.Jiazai(Listdiquxiala);
                 Iswangluoyichangdiqu = false;
             }
             catch (Exception)
@@ -165,9 +163,7 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
             }
             try
             {
-                Listzhuanyexiala.Clear();
-                foreach (var z in JArray.Parse(await Houduan.Get("api/Shujuzidian/zhuanye?zdbm=zhuanye")))
-                    Listzhuanyexiala.Add(new Zhuanyehang { Zhuanye = new Zhuanyehang.Zhuanyexinxi { zhuanyemingcheng = (string)z["Fenlei"] }, Zi = z["Zhuanye"].Select(x => (string)x).ToList() });
+                await Zhuanyehang.Jiazai(Listzhuanyexiala);
                 Iswangluoyichangzhuanye = false;
             }
             catch (Exception)

@@ -31,6 +31,15 @@ namespace RENVABEX.ViewModels.YiJianFaTie
         }
         public Color Beijingyanse => Color.FromHex(Xuanzhong ? "#E8F6FE" : "#FFFFFF");
         public Color Diquyanse => Color.FromHex(Xuanzhong ? "#4FC2F8" : "#333333");
+
+        /// <summary>Fills the list with the back end's provinces, each with its cities.</summary>
+        public static async Task Jiazai(ObservableCollection<Diquhang> liebiao)
+        {
+            var diqu = JArray.Parse(await Houduan.Get("api/Diqu/Liebiao"));
+            liebiao.Clear();
+            foreach (var d in diqu)
+                liebiao.Add(new Diquhang { Diqu = new Diquxinxi { diqumingcheng = (string)d["Sheng"] }, Zi = d["Shi"].Select(x => (string)x).ToList() });
+        }
     }
 
     public class YijianfatieViewModel : BaseViewModel
@@ -44,9 +53,7 @@ namespace RENVABEX.ViewModels.YiJianFaTie
         {
             try
             {
-                if (Dataway.Count == 0)
-                    foreach (var d in JArray.Parse(await Houduan.Get("api/Diqu/Liebiao")))
-                        Dataway.Add(new Diquhang { Diqu = new Diquhang.Diquxinxi { diqumingcheng = (string)d["Sheng"] } });
+                if (Dataway.Count == 0) await Diquhang.Jiazai(Dataway);
                 var diqu = string.Join(",", Dataway.Where(d => d.Xuanzhong).Select(d => d.Diqu.diqumingcheng));
                 var jieguo = await Houduan.Diaoyong($"api/Zhiwei/Liebiao?sjhm={Uri.EscapeDataString(App.zhanghu.Sjhm)}&diqu={Uri.EscapeDataString(diqu)}");
                 Zhiweikulist.Clear();
@@ -60,14 +67,7 @@ namespace RENVABEX.ViewModels.YiJianFaTie
 
         public async Task Shanchu(Zhiweiku zhiwei)
         {
-            try
-            {
-                App.MthodToast((string)(await Houduan.Diaoyong("api/Zhiwei/Shanchu", new { App.zhanghu.Sjhm, zhiwei.Id }))["message"]);
-            }
-            catch (Exception)
-            {
-                App.MthodToast("网络异常，请稍后重试");
-            }
+            await Houduan.Tijiao("api/Zhiwei/Shanchu", new { App.zhanghu.Sjhm, zhiwei.Id });
             Jiazai();
         }
 

@@ -28,18 +28,10 @@ namespace RENVABEX.Views.DingShiRenWu
 
         private async void Baocun_Clicked(object sender, EventArgs e)
         {
-            try
-            {
-                var jieguo = await Houduan.Diaoyong("api/Renwu/Baocun", new { App.zhanghu.Sjhm, renwu?.renwubianma, title = biaoti.Text, startTime = kaishi.Text, endTime = jieshu.Text });
-                App.MthodToast((string)jieguo["message"]);
-                if ((int)jieguo["code"] != 0) return;
-                await MyShell.MineShellSingleton.Dingshirenwujindajilu();
-                await MyShell.INavigationHelperSingleton.PopAsync();
-            }
-            catch (Exception)
-            {
-                App.MthodToast("网络异常，请稍后重试");
-            }
+            var jieguo = await Houduan.Tijiao("api/Renwu/Baocun", new { App.zhanghu.Sjhm, renwu?.renwubianma, title = biaoti.Text, startTime = kaishi.Text, endTime = jieshu.Text });
+            if ((int?)jieguo?["code"] != 0) return;
+            await MyShell.MineShellSingleton.Dingshirenwujindajilu();
+            await MyShell.INavigationHelperSingleton.PopAsync();
         }
     }
 }

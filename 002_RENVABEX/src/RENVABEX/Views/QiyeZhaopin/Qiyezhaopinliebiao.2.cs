@@ -64,9 +64,7 @@ namespace RENVABEX.Views.QiyeZhaopin
         {
             try
             {
-                if (Zhuanyelist.Count == 0)
-                    foreach (var z in JArray.Parse(await RENVABEX.Services.Houduan.Get("api/Shujuzidian/zhuanye?zdbm=zhuanye")))
-                        Zhuanyelist.Add(new Zhuanyehang { Zhuanye = new Zhuanyehang.Zhuanyexinxi { zhuanyemingcheng = (string)z["Fenlei"] } });
+                if (Zhuanyelist.Count == 0) await Zhuanyehang.Jiazai(Zhuanyelist);
                 var fenlei = Zhuanyelist.FirstOrDefault(z => z.Xuanzhong)?.Zhuanye.zhuanyemingcheng ?? "";
                 var hang = JsonConvert.DeserializeObject<Zhaopinhang[]>(await RENVABEX.Services.Houduan.Get("api/Qiyezhaopin/Liebiao?zhuanye=" + Uri.EscapeDataString(fenlei)));
                 Zhaopinlist.Clear();

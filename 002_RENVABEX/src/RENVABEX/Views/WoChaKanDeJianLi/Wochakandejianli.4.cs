@@ -141,19 +141,7 @@ namespace RENVABEX.Views.WoChaKanDeJianLi
         }
 
         static async System.Threading.Tasks.Task<bool> Baocun(string lujing, object body)
-        {
-            try
-            {
-                var jieguo = await Houduan.Diaoyong(lujing, body);
-                App.MthodToast((string)jieguo["message"]);
-                return (int)jieguo["code"] == 0;
-            }
-            catch (Exception)
-            {
-                App.MthodToast("网络异常，请稍后重试");
-                return false;
-            }
-        }
+            => (int?)(await Houduan.Tijiao(lujing, body))?["code"] == 0;
 
         async void ResumeBiaoqian()
         {

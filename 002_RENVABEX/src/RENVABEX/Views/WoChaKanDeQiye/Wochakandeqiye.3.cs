@@ -61,14 +61,7 @@ namespace RENVABEX.Views.WoChaKanDeQiye
 
         async Task Baocun(string lujing, object body)
         {
-            try
-            {
-                App.MthodToast((string)(await Houduan.Diaoyong(lujing, body))["message"]);
-            }
-            catch (Exception)
-            {
-                App.MthodToast("网络异常，请稍后重试");
-            }
+            await Houduan.Tijiao(lujing, body);
             Jiazai();
         }
 

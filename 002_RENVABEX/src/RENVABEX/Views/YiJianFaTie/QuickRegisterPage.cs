@@ -35,18 +35,6 @@ namespace RENVABEX.Views.YiJianFaTie
         }
 
         static async System.Threading.Tasks.Task<bool> Qingqiu(string lujing, object body)
-        {
-            try
-            {
-                var jieguo = await Houduan.Diaoyong(lujing, body);
-                App.MthodToast((string)jieguo["message"]);
-                return (int)jieguo["code"] == 0;
-            }
-            catch (Exception)
-            {
-                App.MthodToast("网络异常，请稍后重试");
-                return false;
-            }
-        }
+            => (int?)(await Houduan.Tijiao(lujing, body))?["code"] == 0;
     }
 }

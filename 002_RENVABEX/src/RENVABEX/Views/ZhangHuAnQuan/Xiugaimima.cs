@@ -29,16 +29,8 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             else if (xinmima.Text != querenmima.Text) Hudong.CreateToast("两次输入的密码不一致");
             else
             {
-                try
-                {
-                    var jieguo = await Houduan.Diaoyong("api/Yonghu/Xiugaimima", new { App.zhanghu.Sjhm, Jiumima = jiumima.Text, Xinmima = xinmima.Text });
-                    Hudong.CreateToast((string)jieguo["message"]);
-                    if ((int)jieguo["code"] == 0) await Navigation.PopAsync();
-                }
-                catch (Exception)
-                {
-                    Hudong.CreateToast("网络异常，请稍后重试");
-                }
+                var jieguo = await Houduan.Tijiao("api/Yonghu/Xiugaimima", new { App.zhanghu.Sjhm, Jiumima = jiumima.Text, Xinmima = xinmima.Text });
+                if ((int?)jieguo?["code"] == 0) await Navigation.PopAsync();
             }
         }
     }

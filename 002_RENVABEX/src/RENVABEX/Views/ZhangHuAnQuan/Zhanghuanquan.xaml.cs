@@ -164,15 +164,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 Hudong.CreateToast(cuowu);
                 return;
             }
-            try
-            {
-                var jieguo = await Houduan.Diaoyong(lujing, new { App.zhanghu.Sjhm, Wangzhan = wangzhan, Zhanghao = zhanghao, Mima = mima });
-                Hudong.CreateToast((string)jieguo["message"]);
-            }
-            catch (Exception)
-            {
-                Hudong.CreateToast("网络异常，请稍后重试");
-            }
+            await Houduan.Tijiao(lujing, new { App.zhanghu.Sjhm, Wangzhan = wangzhan, Zhanghao = zhanghao, Mima = mima });
             ShujuShuaxin();
         }
 
