@@ -80,27 +80,7 @@ namespace RENVABEX.Server
             app.MapGet("/api/Jianli/Biaoqianliebiao", (string sjhm)
                 => db.Yonghu.TryGetValue(sjhm ?? "", out var y) ? Jieguo(0, "", y.Jianlibiaoqian.Values.Distinct()) : Jieguo(1, "用户不存在"));
 
-            app.MapPost("/api/Jianli/Biaoqian", (JsonObject q) =>
-            {
-                if (!db.Yonghu.TryGetValue((string)q["Sjhm"] ?? "", out var y)) return Jieguo(1, "用户不存在");
-                var id = (int)q["Id"];
-                if (!y.Chakanjianli.Contains(id)) return Jieguo(1, "未查看过该简历");
-                var biaoqian = ((string)q["Biaoqian"] ?? "").Trim();
-                if (biaoqian.Length == 0 || biaoqian.Length > 10) return Jieguo(1, "标签为1-10个字");
-                y.Jianlibiaoqian[id] = biaoqian;
-                return Jieguo(0, "标签已保存");
-            });
-
-            app.MapPost("/api/Jianli/Genjin", (JsonObject q) =>
-            {
-                if (!db.Yonghu.TryGetValue((string)q["Sjhm"] ?? "", out var y)) return Jieguo(1, "用户不存在");
-                var id = (int)q["Id"];
-                if (!y.Chakanjianli.Contains(id)) return Jieguo(1, "未查看过该简历");
-                var jilu = ((string)q["Genjinjilu"] ?? "").Trim();
-                if (jilu.Length == 0) return Jieguo(1, "请输入跟进记录");
-                y.Jianligenjin[id] = jilu;
-                return Jieguo(0, "跟进记录已保存");
-            });
+            MapBiaoqianGenjin(app, db, "/api/Jianli/", y => y.Chakanjianli, y => y.Jianlibiaoqian, y => y.Jianligenjin, "未查看过该简历");
         }
     }
 }

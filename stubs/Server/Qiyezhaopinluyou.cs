@@ -1,6 +1,7 @@
 // Stand-in for the app's own back end: companies' job ads (list, filtered by specialty, and
 // details), the salary names, company information, and the ads a user has viewed with the tag and
 // follow-up the user gave each.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -10,6 +11,33 @@ namespace RENVABEX.Server
 {
     public static partial class Houduan
     {
+        // A viewed item's tag (1-10 characters) and follow-up record, both kept per user.
+        static void MapBiaoqianGenjin(WebApplication app, Shuju db, string qianzhui, Func<Yonghu, HashSet<int>> chakanguo,
+            Func<Yonghu, Dictionary<int, string>> biaoqian, Func<Yonghu, Dictionary<int, string>> genjin, string weichakan)
+        {
+            app.MapPost(qianzhui + "Biaoqian", (JsonObject q) =>
+            {
+                if (!db.Yonghu.TryGetValue((string)q["Sjhm"] ?? "", out var y)) return Jieguo(1, "用户不存在");
+                var id = (int)q["Id"];
+                if (!chakanguo(y).Contains(id)) return Jieguo(1, weichakan);
+                var zhi = ((string)q["Biaoqian"] ?? "").Trim();
+                if (zhi.Length == 0 || zhi.Length > 10) return Jieguo(1, "标签为1-10个字");
+                biaoqian(y)[id] = zhi;
+                return Jieguo(0, "标签已保存");
+            });
+
+            app.MapPost(qianzhui + "Genjin", (JsonObject q) =>
+            {
+                if (!db.Yonghu.TryGetValue((string)q["Sjhm"] ?? "", out var y)) return Jieguo(1, "用户不存在");
+                var id = (int)q["Id"];
+                if (!chakanguo(y).Contains(id)) return Jieguo(1, weichakan);
+                var jilu = ((string)q["Genjinjilu"] ?? "").Trim();
+                if (jilu.Length == 0) return Jieguo(1, "请输入跟进记录");
+                genjin(y)[id] = jilu;
+                return Jieguo(0, "跟进记录已保存");
+            });
+        }
+
         static void MapQiyezhaopin(WebApplication app, Shuju db)
         {
             (JsonObject Qiye, JsonObject Zhaopin) Guanggao(int id)
@@ -67,27 +95,7 @@ namespace RENVABEX.Server
                 }));
             });
 
-            app.MapPost("/api/Qiyezhaopin/Biaoqian", (JsonObject q) =>
-            {
-                if (!db.Yonghu.TryGetValue((string)q["Sjhm"] ?? "", out var y)) return Jieguo(1, "用户不存在");
-                var id = (int)q["Id"];
-                if (!y.Chakanqiye.Contains(id)) return Jieguo(1, "未查看过该企业");
-                var biaoqian = ((string)q["Biaoqian"] ?? "").Trim();
-                if (biaoqian.Length == 0 || biaoqian.Length > 10) return Jieguo(1, "标签为1-10个字");
-                y.Qiyebiaoqian[id] = biaoqian;
-                return Jieguo(0, "标签已保存");
-            });
-
-            app.MapPost("/api/Qiyezhaopin/Genjin", (JsonObject q) =>
-            {
-                if (!db.Yonghu.TryGetValue((string)q["Sjhm"] ?? "", out var y)) return Jieguo(1, "用户不存在");
-                var id = (int)q["Id"];
-                if (!y.Chakanqiye.Contains(id)) return Jieguo(1, "未查看过该企业");
-                var jilu = ((string)q["Genjinjilu"] ?? "").Trim();
-                if (jilu.Length == 0) return Jieguo(1, "请输入跟进记录");
-                y.Qiyegenjin[id] = jilu;
-                return Jieguo(0, "跟进记录已保存");
-            });
+            MapBiaoqianGenjin(app, db, "/api/Qiyezhaopin/", y => y.Chakanqiye, y => y.Qiyebiaoqian, y => y.Qiyegenjin, "未查看过该企业");
         }
     }
 }

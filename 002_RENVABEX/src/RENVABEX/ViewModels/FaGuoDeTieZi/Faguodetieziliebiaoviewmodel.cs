@@ -55,15 +55,15 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
         public string Fatieshijian { get; set; }
     }
 
-    public class Faguodetieziliebiaoviewmodel : BaseViewModel
+    public class Faguodetieziliebiaoviewmodel : XialashaixuanViewModel
     {
         const int Meiye = 10;
         static readonly Color Putong = Color.FromHex("#333333"), Xuanzhong = Color.FromHex("#4FC2F8");
         readonly INavigation navigation;
         int yema;
         bool meiyougengduo;
-        string biaoti, zhuanye, diqu, pingtai, xuanzhongsheng, xuanzhongfenlei;
-        bool shifoushousuo, meiyoushuju, iswangluoyichang, diquxialakuang, zhuanyexialakuang, pingtaixialakuang, iswangluoyichangdiqu, iswangluoyichangzhuanye, iswangluoyichangpintai;
+        string biaoti, zhuanye, diqu, pingtai;
+        bool shifoushousuo, meiyoushuju, iswangluoyichang, diquxialakuang, zhuanyexialakuang, pingtaixialakuang, iswangluoyichangpintai;
 
         public Faguodetieziliebiaoviewmodel(INavigation navigation)
         {
@@ -85,8 +85,6 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
         public bool Shifoushousuo { get => shifoushousuo; set => SetProperty(ref shifoushousuo, value); }
         public bool Meiyoushuju { get => meiyoushuju; set => SetProperty(ref meiyoushuju, value); }
         public bool Iswangluoyichang { get => iswangluoyichang; set => SetProperty(ref iswangluoyichang, value); }
-        public bool Iswangluoyichangdiqu { get => iswangluoyichangdiqu; set => SetProperty(ref iswangluoyichangdiqu, value); }
-        public bool Iswangluoyichangzhuanye { get => iswangluoyichangzhuanye; set => SetProperty(ref iswangluoyichangzhuanye, value); }
         public bool Iswangluoyichangpintai { get => iswangluoyichangpintai; set => SetProperty(ref iswangluoyichangpintai, value); }
         public bool Diquxialakuang { get => diquxialakuang; set { SetProperty(ref diquxialakuang, value); Yanse(); } }
         public bool Zhuanyexialakuang { get => zhuanyexialakuang; set { SetProperty(ref zhuanyexialakuang, value); Yanse(); } }
@@ -100,10 +98,6 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
         public string Pingtaitupian => "xiala_hui_icon";
 
         public ObservableCollection<Fatiejilu> Listfatiejilu { get; } = new ObservableCollection<Fatiejilu>();
-        public ObservableCollection<Diquhang> Listdiquxiala { get; } = new ObservableCollection<Diquhang>();
-        public ObservableCollection<Diquhang> Zidiqulist { get; } = new ObservableCollection<Diquhang>();
-        public ObservableCollection<Zhuanyehang> Listzhuanyexiala { get; } = new ObservableCollection<Zhuanyehang>();
-        public ObservableCollection<Zhuanyehang> Listzizhuanyexiala { get; } = new ObservableCollection<Zhuanyehang>();
         /// <summary>The sites the user posted to; the page shows them as chips.</summary>
         public ObservableCollection<string> Listpingtai { get; } = new ObservableCollection<string>();
         /// <summary>The dictionary codes to look up (chaxunzhuanye 1: the specialties).</summary>
@@ -168,24 +162,7 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
         /// <summary>Loads the drop-downs' regions, specialties and sites, and the list.</summary>
         public async void Initdata()
         {
-            try
-            {
-                await Diquhang.Jiazai(Listdiquxiala);
-                Iswangluoyichangdiqu = false;
-            }
-            catch (Exception)
-            {
-                Iswangluoyichangdiqu = true;
-            }
-            try
-            {
-                await Zhuanyehang.Jiazai(Listzhuanyexiala);
-                Iswangluoyichangzhuanye = false;
-            }
-            catch (Exception)
-            {
-                Iswangluoyichangzhuanye = true;
-            }
+            await Jiazaixiala();
             try
             {
                 var quanbu = await Houduan.Diaoyong($"api/Tiezi/Liebiao?sjhm={Canshu(App.zhanghu.Sjhm)}&size=50");
@@ -215,23 +192,10 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
                 $"网站：{x.wangzhan}\n专业：{x.zhuanye}\n地区：{x.diqu}\n时间：{((Fatiejilu)canshu.e.Item).Fatieshijian}\n内容：{x.neirong}\n网站答复：{x.jieguo}", "确定");
         }
 
-        static void Xuan<T>(IEnumerable<T> hang, T zhe) where T : class
-        {
-            foreach (var h in hang)
-            {
-                if (h is Diquhang d) d.Xuanzhong = ReferenceEquals(h, zhe);
-                if (h is Zhuanyehang z) z.Xuanzhong = ReferenceEquals(h, zhe);
-            }
-        }
-
         /// <summary>A province: its cities are listed.</summary>
         public void gongzuodiAction((object sender, ItemTappedEventArgs e) canshu)
         {
-            var sheng = (Diquhang)canshu.e.Item;
-            Xuan(Listdiquxiala, sheng);
-            xuanzhongsheng = sheng.Diqu.diqumingcheng;
-            Zidiqulist.Clear();
-            foreach (var s in sheng.Zi) Zidiqulist.Add(new Diquhang { Diqu = new Diquhang.Diquxinxi { diqumingcheng = s } });
+            Xuanzesheng((Diquhang)canshu.e.Item);
         }
 
         /// <summary>A city: the list narrows to that region.</summary>
@@ -245,11 +209,7 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
         /// <summary>A category: its specialties are listed.</summary>
         public void xuanzezhuanyeAction((object sender, ItemTappedEventArgs e) canshu)
         {
-            var fenlei = (Zhuanyehang)canshu.e.Item;
-            Xuan(Listzhuanyexiala, fenlei);
-            xuanzhongfenlei = fenlei.Zhuanye.zhuanyemingcheng;
-            Listzizhuanyexiala.Clear();
-            foreach (var z in fenlei.Zi) Listzizhuanyexiala.Add(new Zhuanyehang { Zhuanye = new Zhuanyehang.Zhuanyexinxi { zhuanyemingcheng = z } });
+            Xuanzefenlei((Zhuanyehang)canshu.e.Item);
         }
 
         /// <summary>A specialty: the list narrows to it.</summary>

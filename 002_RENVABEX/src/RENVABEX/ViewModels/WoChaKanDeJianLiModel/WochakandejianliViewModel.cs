@@ -30,15 +30,15 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
         public Color Biaoqianyanse => Color.FromHex(Shifoumeiyoubiaoqian ? "#4FC2F8" : "#333333");
     }
 
-    public class WochakandejianliViewModel : BaseViewModel
+    public class WochakandejianliViewModel : XialashaixuanViewModel
     {
         const int Meiye = 10;
         static readonly Color Putong = Color.FromHex("#333333"), Lanse = Color.FromHex("#4FC2F8"), Biankuang = Color.FromHex("#DDDDDD");
         static readonly string[] Yongtu = { "不限", "初始", "转注" };
         int yema;
-        bool meiyougengduo, meiyoushuju, iswangluoyichang, iswangluoyichangdiqu, iswangluoyichangzhuanye, iswangluoyichangbiaoqian;
+        bool meiyougengduo, meiyoushuju, iswangluoyichang, iswangluoyichangbiaoqian;
         bool diquxialakuang, zhuanyexialakuang, yongtuxialakuang, biaoqianxialakuang;
-        string zhuanye, diqu, yongtu, biaoqian, xuanzhongsheng, xuanzhongfenlei;
+        string zhuanye, diqu, yongtu, biaoqian;
 
         public WochakandejianliViewModel()
         {
@@ -62,10 +62,6 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
         }
 
         public ObservableCollection<Jianlihang> Jianlilist { get; } = new ObservableCollection<Jianlihang>();
-        public ObservableCollection<Diquhang> Listdiquxiala { get; } = new ObservableCollection<Diquhang>();
-        public ObservableCollection<Diquhang> Zidiqulist { get; } = new ObservableCollection<Diquhang>();
-        public ObservableCollection<Zhuanyehang> Listzhuanyexiala { get; } = new ObservableCollection<Zhuanyehang>();
-        public ObservableCollection<Zhuanyehang> Listzizhuanyexiala { get; } = new ObservableCollection<Zhuanyehang>();
         /// <summary>The user's tags; the view shows them as chips.</summary>
         public ObservableCollection<string> Listbiaoqian { get; } = new ObservableCollection<string>();
 
@@ -82,8 +78,6 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
 
         public bool Meiyoushuju { get => meiyoushuju; set => SetProperty(ref meiyoushuju, value); }
         public bool Iswangluoyichang { get => iswangluoyichang; set => SetProperty(ref iswangluoyichang, value); }
-        public bool Iswangluoyichangdiqu { get => iswangluoyichangdiqu; set => SetProperty(ref iswangluoyichangdiqu, value); }
-        public bool Iswangluoyichangzhuanye { get => iswangluoyichangzhuanye; set => SetProperty(ref iswangluoyichangzhuanye, value); }
         public bool Iswangluoyichangbiaoqian { get => iswangluoyichangbiaoqian; set => SetProperty(ref iswangluoyichangbiaoqian, value); }
         public bool Diquxialakuang => diquxialakuang;
         public bool Zhuanyexialakuang => zhuanyexialakuang;
@@ -152,24 +146,7 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
         /// <summary>Loads the regions, specialties and tags of the drop-downs, and the list.</summary>
         public async void Initdata()
         {
-            try
-            {
-                await Diquhang.Jiazai(Listdiquxiala);
-                Iswangluoyichangdiqu = false;
-            }
-            catch (Exception)
-            {
-                Iswangluoyichangdiqu = true;
-            }
-            try
-            {
-                await Zhuanyehang.Jiazai(Listzhuanyexiala);
-                Iswangluoyichangzhuanye = false;
-            }
-            catch (Exception)
-            {
-                Iswangluoyichangzhuanye = true;
-            }
+            await Jiazaixiala();
             await Biaoqian();
             await Jiazai(true);
         }
@@ -198,13 +175,7 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
             await Jiazai(true);
         }
 
-        public void gongzuodiAction(Diquhang sheng)
-        {
-            foreach (var s in Listdiquxiala) s.Xuanzhong = s == sheng;
-            xuanzhongsheng = sheng.Diqu.diqumingcheng;
-            Zidiqulist.Clear();
-            foreach (var s in sheng.Zi) Zidiqulist.Add(new Diquhang { Diqu = new Diquhang.Diquxinxi { diqumingcheng = s } });
-        }
+        public void gongzuodiAction(Diquhang sheng) => Xuanzesheng(sheng);
 
         /// <summary>A city: the list narrows to that region.</summary>
         public async void xuanzediquAction(Diquhang shi)
@@ -215,13 +186,7 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
             await Jiazai(true);
         }
 
-        public void xuanzezhuanyeAction(Zhuanyehang fenlei)
-        {
-            foreach (var f in Listzhuanyexiala) f.Xuanzhong = f == fenlei;
-            xuanzhongfenlei = fenlei.Zhuanye.zhuanyemingcheng;
-            Listzizhuanyexiala.Clear();
-            foreach (var z in fenlei.Zi) Listzizhuanyexiala.Add(new Zhuanyehang { Zhuanye = new Zhuanyehang.Zhuanyexinxi { zhuanyemingcheng = z } });
-        }
+        public void xuanzezhuanyeAction(Zhuanyehang fenlei) => Xuanzefenlei(fenlei);
 
         public async void zhuanyezilistAction(Zhuanyehang zi)
         {
