@@ -49,7 +49,6 @@ namespace RENVABEX.Server
         public Dictionary<int, string> Qiyegenjin { get; } = new Dictionary<int, string>();
         public List<JsonObject> Zhiwei { get; } = new List<JsonObject>();
         public List<JsonObject> Zhanghao { get; } = new List<JsonObject>();
-        public List<JsonObject> Renwu { get; } = new List<JsonObject>();
     }
 
     public static partial class Houduan
@@ -107,7 +106,7 @@ namespace RENVABEX.Server
                     ["Yijianfatie"] = y.Zhiwei.Count,
                     ["Qiyezhaopin"] = db.Qiye.Sum(q => q["Zhaopin"].AsArray().Count),
                     ["Zhanghuanquan"] = y.Zhanghao.Count,
-                    ["Dingshirenwu"] = y.Renwu.Count
+                    ["Dingshirenwu"] = db.Renwu.Count(r => db.Guanliyuan.Contains(y.Sjhm) || (string)r["Sjhm"] == y.Sjhm)
                 });
             });
         }

@@ -43,7 +43,9 @@ namespace RENVABEX.Tests
             phone.Type(phone.Find("任务标题"), "每周推送证书");
             phone.Tap(phone.Find("(button) 保存"));
             phone.Render();
-            Assert.Contains("每周推送证书", phone.Render());
+            screen = phone.Render();
+            Assert.Contains("每周推送证书", screen);
+            Assert.Contains("2026-12-20 ~ 2026-12-29", screen);
         }
 
         [Fact]

@@ -24,6 +24,22 @@ namespace RENVABEX.Views.DingShiRenWu
             var baocun = new Button { Text = "保存", BackgroundColor = Color.FromHex("#4FC2F8"), TextColor = Color.White };
             baocun.Clicked += Baocun_Clicked;
             Content = new StackLayout { Padding = new Thickness(20), Children = { biaoti, kaishi, jieshu, baocun } };
+            if (renwu != null) Riqi();
+        }
+
+        // An edit starts from the task's own dates.
+        async void Riqi()
+        {
+            try
+            {
+                var r = (await Houduan.Diaoyong("api/Renwu/Xiangqing?renwubianma=" + Uri.EscapeDataString(renwu.renwubianma)))["data"]["r"];
+                kaishi.Text = (string)r["startTime"];
+                jieshu.Text = (string)r["endTime"];
+            }
+            catch (Exception)
+            {
+                App.MthodToast("网络异常，请检查网络后重试");
+            }
         }
 
         private async void Baocun_Clicked(object sender, EventArgs e)

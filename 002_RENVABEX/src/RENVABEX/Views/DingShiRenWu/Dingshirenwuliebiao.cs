@@ -22,7 +22,7 @@ namespace RENVABEX.Views.DingShiRenWu
             var liebiao = new ListView { ItemsSource = renwu };
             liebiao.ItemTapped += async (s, e) =>
             {
-                var r = shuju[renwu.IndexOf((string)e.Item)];
+                var r = shuju[e.ItemIndex];
                 await Navigation.PushAsync(new Dingshirenwuxiangqing(r.Bianma, r.Biaoti));
             };
             Content = new StackLayout { Children = { chuangjian, liebiao } };
