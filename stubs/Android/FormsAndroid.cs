@@ -153,10 +153,11 @@ namespace Xamarin.Forms.Platform.Android
         public void OpenUriAction(Uri uri) => global::Android.Device.Screen.Add("(opened) " + uri);
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {
-            // The timer belongs to the app that started it: a new launch's looper never runs it.
+            // The timer belongs to the app that started it: a new launch's looper never runs it. As on
+            // Android, the next tick is armed only after the callback ran and returned true.
             var looper = global::Android.OS.Looper.MainLooper;
             Timer timer = null;
-            timer = new Timer(_ => looper.Post(() => { if (!callback()) timer.Dispose(); }), null, interval, interval);
+            timer = new Timer(_ => looper.Post(() => { if (callback()) timer.Change(interval, Timeout.InfiniteTimeSpan); else timer.Dispose(); }), null, interval, Timeout.InfiniteTimeSpan);
         }
         public void QuitApplication() { }
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(100, 20));

@@ -80,6 +80,9 @@ namespace RENVABEX.Tests
             Assert.Contains("验证通过,请进行下一步", phone.Render());
             Assert.Equal("13500000009", App.zhanghu.Sjhm);
             Assert.Contains("换绑成功，当前手机号：13500000009", phone.Render());
+            // The stopped countdowns' last tick sends nothing and shows nothing.
+            System.Threading.Thread.Sleep(1100);
+            Assert.DoesNotContain("(toast)", phone.Render());
         }
 
         [Fact]

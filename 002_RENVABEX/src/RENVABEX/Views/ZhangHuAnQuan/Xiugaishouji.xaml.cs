@@ -504,14 +504,13 @@ namespace RENVABEX.Views.ZhangHuAnQuan
        
         /// <summary>
         /// Both texts go back to "获取验证码" without running their setters, so nothing is sent;
-        /// clearing dsjline and dsjlxinshou stops the running countdowns.
+        /// clearing dsjline and dsjlxinshou stops the running countdowns, whose last tick turns
+        /// their buttons back on.
         /// </summary>
         public void dsjved()
         {
             dsjline = false;
             dsjlxinshou = false;
-            Huoqujiushoujianniu = true;
-            Huoquxinshoujianniu = true;
             _Huoqujiushoujidaojishi = _Huoquxinshoujidaojishi = "获取验证码";
             Xinshoujihao = null;
             djs = true;
