@@ -80,6 +80,9 @@ namespace RENVABEX.Server
                         ["diqu"] = (string)z["diqu"], ["neirong"] = (string)z["xiangxishuoming"], ["jieguo"] = (string)q["Jieguo"]
                     }
                 });
+                // Every Fatietiaojian-th post recorded gives Fatiezengsong résumé vouchers.
+                if (y.Tiezi.Count % (int)db.Quanguize["Fatietiaojian"] == 0)
+                    y.Quanjilu.Add(new Quanjilu { Leixing = 0, Shijian = DateTime.Now.ToString("yyyy-MM-dd HH:mm"), Shuliang = (int)db.Quanguize["Fatiezengsong"], Shuoming = "发帖" + y.Tiezi.Count + "条赠送" });
                 return Jieguo(0, "已记录");
             });
 

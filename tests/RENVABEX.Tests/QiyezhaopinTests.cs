@@ -52,11 +52,13 @@ namespace RENVABEX.Tests
             phone.Tap(phone.Find("(row) 我查看的企业"));
             phone.Render();
             Assert.Contains(phone.Items, t => t.Contains("一级建造师-建筑工程") && t.Contains("华建工程有限公司"));
+            Assert.DoesNotContain("(button) 更改标签", phone.Items);
 
             phone.Tap(phone.Items.ToList().IndexOf("设置标签") + 1);
             phone.Render();
             phone.Tap(phone.Find("(button) 已联系"));
             Assert.Contains("(toast) 标签已保存", phone.Render());
+            Assert.Contains("(button) 更改标签", phone.Items);
             phone.Tap(phone.Find("(button) 添加跟进记录"));
             Assert.Contains("(toast) 跟进记录已保存", Houduanfuwu.Huida(phone, "周五再联系"));
             Assert.Contains(phone.Items, t => t.Contains("已联系") && t.Contains("周五再联系"));

@@ -27,7 +27,7 @@ namespace RENVABEX.Views.WoChaKanDeQiye
             public string Biaoqian { get; set; }
             public string Genjinjilu { get; set; }
             public string Gengxinshijian { get; set; }
-            public bool Shifoumeiyoubiaoqian => string.IsNullOrEmpty(Biaoqian);
+            public bool Shifoumeiyoubiaoqian => string.IsNullOrEmpty(Biaoqian) || Biaoqian == "设置标签";
             public bool Shifoushezhibiaoqian => !Shifoumeiyoubiaoqian;
             public Color Biaoqianyanse => Color.FromHex(Shifoumeiyoubiaoqian ? "#4FC2F8" : "#333333");
         }
