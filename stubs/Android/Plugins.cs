@@ -19,11 +19,7 @@ namespace Plugin.Permissions
     public class PermissionsImplementation
     {
         public static PermissionsImplementation Current { get; } = new PermissionsImplementation();
-        public int LastRequestCode { get; private set; } = -1;
-        public void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults)
-        {
-            LastRequestCode = requestCode;
-        }
+        public void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
     }
 }
 

@@ -93,7 +93,8 @@ namespace RENVABEX.Server
             {
                 var sjhm = (string)q["Sjhm"];
                 if (!Jiaoyan(sjhm, (string)q["Yzm"])) return Jieguo(1, "验证码错误或已过期");
-                if (!db.Yonghu.TryGetValue(sjhm, out var y)) return Jieguo(1, "该手机号未注册，请先注册");
+                // An unregistered number has its own code, 3.
+                if (!db.Yonghu.TryGetValue(sjhm, out var y)) return Jieguo(3, "该手机号未注册，请先注册");
                 yanzhengma.Remove(sjhm);
                 return Jieguo(0, "登录成功", Jilu(y));
             });

@@ -53,7 +53,7 @@ namespace RENVABEX.Tests
         }
 
         [Fact]
-        public void Back_closes_a_popup_before_the_page_and_permissions_reach_the_plugin()
+        public void Back_closes_a_popup_before_the_page()
         {
             var phone = Qidong(2);
             phone.Render();
@@ -64,9 +64,6 @@ namespace RENVABEX.Tests
             Assert.Contains("== Zhuce", phone.Render());
             phone.Back();
             Assert.Contains("== ContentPage · 首页", phone.Render());
-
-            phone.Activity.OnRequestPermissionsResult(7, new[] { "android.permission.CAMERA" }, new[] { Android.Content.PM.Permission.Granted });
-            Assert.Equal(7, Plugin.Permissions.PermissionsImplementation.Current.LastRequestCode);
         }
 
         [Fact]

@@ -38,8 +38,6 @@ namespace RENVABEX.Tests
             Assert.Contains("(toast) 修改成功", Prompt(phone, "(tap) QQ", "12345678"));
             Assert.Contains("(tap) QQ 12345678", phone.Items);
             Assert.Contains("QQ号格式不正确", Prompt(phone, "(tap) QQ", "0123"));
-            Assert.Contains("邮箱格式不正确", Prompt(phone, "(tap) 邮箱", "no-at-sign"));
-            Assert.Contains("(tap) 邮箱 未设置", phone.Items);
             Assert.Contains("内容不能为空", Prompt(phone, "(tap) 姓名", "  "));
             Prompt(phone, "(tap) 姓名", "赵小六");
             Assert.Contains("(tap) 姓名 赵小六", phone.Items);

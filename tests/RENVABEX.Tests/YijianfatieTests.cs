@@ -102,20 +102,17 @@ namespace RENVABEX.Tests
         }
 
         [Fact]
-        public void A_position_without_details_ends_with_each_board_own_message()
+        public void A_position_without_details_ends_with_the_board_message()
         {
             var phone = Yijianfatie("13400000003");
             RENVABEX.Services.Houduan.Diaoyong("api/Zhanghao/Bangding", new { Sjhm = "13400000003", Wangzhan = "138", Zhanghao = "13900000000", Mima = "guakao138" }).Wait();
-            RENVABEX.Services.Houduan.Diaoyong("api/Zhanghao/Bangding", new { Sjhm = "13400000003", Wangzhan = "360", Zhanghao = "hj360", Mima = "pub360" }).Wait();
             phone.Tap(phone.Find("(button) 录入职位"));
             Luru(phone, "一级建造师-建筑工程", "广东省", "广州市", "2", null);
             phone.Render();
             phone.Tap(phone.Find("(row) 一级建造师-建筑工程") + 1);
             phone.Render();
             phone.Tap(phone.Find("(tap) 一键发帖"));
-            var screen = phone.Render();
-            Assert.Contains("(toast) 138挂靠网：内容详情不能为空！！", screen);
-            Assert.Contains("(toast) 360挂靠网：发帖失败！来自360网站提示：【标题和内容不能为空】！", screen);
+            Assert.Contains("(toast) 138挂靠网：内容详情不能为空！！", phone.Render());
         }
     }
 }

@@ -33,8 +33,8 @@ namespace RENVABEX.Services.Services
             try
             {
                 var jieguo = Houduan.Diaoyong("api/Yonghu/Denglu", new { Sjhm = phone, Yzm = code }).GetAwaiter().GetResult();
-                var message = (string)jieguo["message"];
-                return new Response { Scode = (int)jieguo["code"] == 0 ? 500 : message.Contains("未注册") ? 1013 : 400, Smsg = message };
+                var daima = (int)jieguo["code"];
+                return new Response { Scode = daima == 0 ? 500 : daima == 3 ? 1013 : 400, Smsg = (string)jieguo["message"] };
             }
             catch (Exception)
             {

@@ -399,8 +399,8 @@ namespace RENVABEX.Views.FaGuoDeTieZi
         //点击返回图片
         private void TapGestureRecognizer_Tapped(object sender, EventArgs e)
         {
-            // The back icon only changes the region panel's height to App.zhuangtailanHeight plus
-            // 40; it does not navigate.
+            // The back icon sets the region panel's height to App.zhuangtailanHeight plus 40 and
+            // goes back.
             Grddiqu.HeightRequest = App.zhuangtailanHeight + 40;
             Navigation.PopAsync();
         }

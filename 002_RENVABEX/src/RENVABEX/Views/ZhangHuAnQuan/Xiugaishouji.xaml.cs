@@ -90,10 +90,6 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         {
             get { return s => { yanzhengma = s; }; }
         }
-        /// <summary>
-        /// Bound to IsVisible of the new-number grid, while Yanzhengjiushouji below controls the
-        /// old-number grid; both start false.
-        /// </summary>
         public Command Command { get; set; }
         public ICommand Huoqujiushoujiyanzhengmacm => new Command(() => Huoqujiushoujidaojishi = Huoqujiushoujidaojishi);
         public ICommand huoquxinshoujiyanzhengma => new Command(() => Huoquxinshoujidaojishi = Huoquxinshoujidaojishi);
@@ -125,14 +121,18 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             }
         });
 
+        /// <summary>
+        /// Bound to IsVisible of the new-number grid, while Yanzhengjiushouji below controls the
+        /// old-number grid; the page starts on the old-number grid.
+        /// </summary>
         private bool _Yanzhengxinshouji;
         public bool Yanzhengxinshouji { set { _Yanzhengxinshouji = value; OnPropertyChanged(); } get { return _Yanzhengxinshouji; } }
         private bool _Yanzhengjiushouji;
         public bool Yanzhengjiushouji { set { _Yanzhengjiushouji = value; OnPropertyChanged(); } get { return _Yanzhengjiushouji; } }
 
         /// <summary>
-        /// Back tap: hides both sections and stores in Command a new command that pops the modal
-        /// page through MagicNavigation when executed.
+        /// Back tap: hides both sections and stores in Command, and runs, a new command that pops
+        /// the modal page through MagicNavigation.
         /// </summary>
         private void TapGestureRecognizer_Tapped(object sender, EventArgs e)
         {
@@ -153,8 +153,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         private string _huoquxinshoujiyanzhengma;
         private string _yanzhengma;
         /// <summary>
-        /// djs is false while a countdown started by djishijishi or djishijinshou runs; the "重新获取 "
-        /// branches (with trailing space) return early while it is false.
+        /// djs is false while a countdown started by djishijishi or djishijinshou runs.
         /// </summary>
         private bool djs = true;
         /// <summary>
@@ -206,10 +205,9 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         }
         /// <summary>
         /// Bound to the old-number button text and used as a state machine: "完成" checks the
-        /// old-number code, "获取验证码" sends a code to the old number, "重新获取" restarts the old
-        /// countdown, and "重新获取 " sends to the new number. Assigning "获取验证码" cascades: the nested
-        /// "重新获取" call disables the button, shows the countdown and calls djishijishi, and on
-        /// return the field already holds "重新获取 " with djs false, so the check there returns.
+        /// old-number code, "获取验证码" and "重新获取" send a code to the old number and start its
+        /// countdown, and "重新获取 " marks the countdown as running. Assigning "获取验证码" cascades:
+        /// the nested "重新获取" call disables the button, shows the countdown and calls djishijishi.
         /// </summary>
         public string Huoqujiushoujidaojishi
         {

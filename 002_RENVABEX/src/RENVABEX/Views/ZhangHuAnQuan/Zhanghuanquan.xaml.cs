@@ -127,9 +127,6 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 GetListwangyzhanshu();
             }
         }
-        /// <summary>
-        /// 获取网站账户数据
-        /// </summary>
         private async void btnbangdingzhanghao_Clicked(object sender, EventArgs e)
         {
             var wangzhan = (WangZhanYongHu.Wangzhan)((Button)sender).CommandParameter;
@@ -183,6 +180,9 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             return denglu.shifoudenglu ? null : xiaoxi ?? "登陆异常";
         }
 
+        /// <summary>
+        /// 获取网站账户数据
+        /// </summary>
         private async void GetListwangyzhanshu()
         {
             // Three stored accounts give "已绑定（3个账号）"; with no "listzhanghu" entry the getter

@@ -331,9 +331,6 @@ namespace CRMClient.UserControls.fatie.fatiedal
             {
                 LORBEFEN_mubiao_zhuanyedic.Add("注册咨询师-综合经济", "85");
             }
-            // This key ends in two spaces after "石化". Matching is exact, so only a lookup string
-            // with the same two trailing spaces reaches "78". A trimmed name is treated as a
-            // different, absent key.
             if (!LORBEFEN_mubiao_zhuanyedic.Keys.Contains("注册咨询师-煤炭/石化"))
             {
                 LORBEFEN_mubiao_zhuanyedic.Add("注册咨询师-煤炭/石化", "78");
