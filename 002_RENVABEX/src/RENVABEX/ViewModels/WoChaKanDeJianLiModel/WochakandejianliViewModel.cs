@@ -17,17 +17,11 @@ using Xamarin.Forms;
 
 namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
 {
-    public class Jianlihang
+    public class Jianlihang : Biaoqianhang
     {
         public Zhengshujianli Zhengshujianli { get; set; }
         public string Jiage { get; set; }
         public string Diqu { get; set; }
-        public string Biaoqian { get; set; }
-        public string Genjinjilu { get; set; }
-        public string Gengxinshijian { get; set; }
-        public bool Shifoumeiyoubiaoqian => string.IsNullOrEmpty(Biaoqian) || Biaoqian == "设置标签";
-        public bool Shifoushezhibiaoqian => !Shifoumeiyoubiaoqian;
-        public Color Biaoqianyanse => Color.FromHex(Shifoumeiyoubiaoqian ? "#4FC2F8" : "#333333");
     }
 
     public class WochakandejianliViewModel : XialashaixuanViewModel
@@ -126,11 +120,7 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
                 var jieguo = await Houduan.Diaoyong($"api/Jianli/Chakanguo?sjhm={Canshu(App.zhanghu.Sjhm)}&zhuanye={Canshu(zhuanye)}&diqu={Canshu(diqu)}&yongtu={Canshu(yongtu)}&biaoqian={Canshu(biaoqian)}&page={ye}&size={Meiye}");
                 var hang = jieguo["data"].Select(j => j.ToObject<Jianlihang>()).ToList();
                 if (congtou) Jianlilist.Clear();
-                foreach (var h in hang)
-                {
-                    if (string.IsNullOrEmpty(h.Biaoqian)) h.Biaoqian = "设置标签";
-                    Jianlilist.Add(h);
-                }
+                foreach (var h in hang) Jianlilist.Add(h);
                 yema = ye;
                 meiyougengduo = hang.Count < Meiye;
                 Meiyoushuju = Jianlilist.Count == 0;

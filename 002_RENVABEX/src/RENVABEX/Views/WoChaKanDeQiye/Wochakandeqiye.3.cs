@@ -5,6 +5,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
+using RENVABEX.Models;
 using RENVABEX.Services;
 using Xamarin.Forms;
 
@@ -19,17 +20,11 @@ namespace RENVABEX.Views.WoChaKanDeQiye
             public string mingcheng { get; set; }
         }
 
-        public class Chakanhang
+        public class Chakanhang : Biaoqianhang
         {
             public Qiyezhaopingxinxi Qiyezhaoping { get; set; }
             public string Diqu { get; set; }
             public string Xinzi { get; set; }
-            public string Biaoqian { get; set; }
-            public string Genjinjilu { get; set; }
-            public string Gengxinshijian { get; set; }
-            public bool Shifoumeiyoubiaoqian => string.IsNullOrEmpty(Biaoqian) || Biaoqian == "设置标签";
-            public bool Shifoushezhibiaoqian => !Shifoumeiyoubiaoqian;
-            public Color Biaoqianyanse => Color.FromHex(Shifoumeiyoubiaoqian ? "#4FC2F8" : "#333333");
         }
 
         public ObservableCollection<Chakanhang> Qiyelist { get; } = new ObservableCollection<Chakanhang>();
@@ -46,12 +41,7 @@ namespace RENVABEX.Views.WoChaKanDeQiye
             {
                 var jieguo = await Houduan.Diaoyong("api/Qiyezhaopin/Chakanguo?sjhm=" + Uri.EscapeDataString(App.zhanghu.Sjhm));
                 Qiyelist.Clear();
-                foreach (var h in jieguo["data"])
-                {
-                    var hang = h.ToObject<Chakanhang>();
-                    if (hang.Shifoumeiyoubiaoqian) hang.Biaoqian = "设置标签";
-                    Qiyelist.Add(hang);
-                }
+                foreach (var h in jieguo["data"]) Qiyelist.Add(h.ToObject<Chakanhang>());
             }
             catch (Exception)
             {
