@@ -1,19 +1,67 @@
 /*
  * What the list pages with region and specialty drop-downs share: the parent and child lists of
- * both, their load with an error panel each, and the pick of a parent, which lists its children.
+ * both, their load with an error panel each, the pick of a parent, which lists its children, and
+ * the list itself, loaded from the back end a page at a time.
  */
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Input;
 using MvvmHelpers;
+using RENVABEX.Services;
 using RENVABEX.ViewModels.FaGuoDeTieZi;
 using RENVABEX.ViewModels.YiJianFaTie;
+using Xamarin.Forms;
 
 namespace RENVABEX.ViewModels
 {
     public abstract class XialashaixuanViewModel : BaseViewModel
     {
+        const int Meiye = 10;
+        int yema;
+        bool meiyougengduo, meiyoushuju, iswangluoyichang;
         bool iswangluoyichangdiqu, iswangluoyichangzhuanye;
+
+        protected XialashaixuanViewModel()
+        {
+            Jiazaigengduo = new Command(async () => { if (!meiyougengduo && !IsBusy) await Jiazai(false); });
+        }
+
+        public ICommand Jiazaigengduo { get; }
+        public bool Meiyoushuju { get => meiyoushuju; set => SetProperty(ref meiyoushuju, value); }
+        public bool Iswangluoyichang { get => iswangluoyichang; set => SetProperty(ref iswangluoyichang, value); }
+
+        /// <summary>Loads the list anew (congtou) or its next page.</summary>
+        protected abstract Task Jiazai(bool congtou);
+
+        protected static string Canshu(string zhi) => Uri.EscapeDataString(zhi ?? "");
+
+        /// <summary>
+        /// The first page anew, or the next one, of the rows at lujing (a path with its query) into
+        /// liebiao; a failed load shows the error panel.
+        /// </summary>
+        protected async Task Fenye<T>(ObservableCollection<T> liebiao, string lujing, bool congtou)
+        {
+            IsBusy = true;
+            try
+            {
+                var ye = congtou ? 1 : yema + 1;
+                var jieguo = await Houduan.Diaoyong($"{lujing}&page={ye}&size={Meiye}");
+                var hang = jieguo["data"].Select(j => j.ToObject<T>()).ToList();
+                if (congtou) liebiao.Clear();
+                foreach (var h in hang) liebiao.Add(h);
+                yema = ye;
+                meiyougengduo = hang.Count < Meiye;
+                Meiyoushuju = liebiao.Count == 0;
+                Iswangluoyichang = false;
+            }
+            catch (Exception)
+            {
+                Iswangluoyichang = true;
+            }
+            IsBusy = false;
+        }
         /// <summary>The province and the specialty category picked last.</summary>
         protected string xuanzhongsheng, xuanzhongfenlei;
 

@@ -57,13 +57,10 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
 
     public class Faguodetieziliebiaoviewmodel : XialashaixuanViewModel
     {
-        const int Meiye = 10;
         static readonly Color Putong = Color.FromHex("#333333"), Xuanzhong = Color.FromHex("#4FC2F8");
         readonly INavigation navigation;
-        int yema;
-        bool meiyougengduo;
         string biaoti, zhuanye, diqu, pingtai;
-        bool shifoushousuo, meiyoushuju, iswangluoyichang, diquxialakuang, zhuanyexialakuang, pingtaixialakuang, iswangluoyichangpintai;
+        bool shifoushousuo, diquxialakuang, zhuanyexialakuang, pingtaixialakuang, iswangluoyichangpintai;
 
         public Faguodetieziliebiaoviewmodel(INavigation navigation)
         {
@@ -74,7 +71,6 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
             Xuanzediqu = new Command(() => Dakai(ref diquxialakuang, nameof(Diquxialakuang)));
             Xuanzepingtai = new Command(() => Dakai(ref pingtaixialakuang, nameof(Pingtaixialakuang)));
             Shuaxinliebiao = new Command(async () => await Jiazai(true));
-            Jiazaigengduo = new Command(async () => { if (!meiyougengduo && !IsBusy) await Jiazai(false); });
             Shuainyixia = Shuaxinliebiao;
             Shuainyixiadiqu = new Command(Initdata);
             Shuainyixiazhuanye = new Command(Initdata);
@@ -83,8 +79,6 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
 
         public string Biaoti { get => biaoti; set => SetProperty(ref biaoti, value); }
         public bool Shifoushousuo { get => shifoushousuo; set => SetProperty(ref shifoushousuo, value); }
-        public bool Meiyoushuju { get => meiyoushuju; set => SetProperty(ref meiyoushuju, value); }
-        public bool Iswangluoyichang { get => iswangluoyichang; set => SetProperty(ref iswangluoyichang, value); }
         public bool Iswangluoyichangpintai { get => iswangluoyichangpintai; set => SetProperty(ref iswangluoyichangpintai, value); }
         public bool Diquxialakuang { get => diquxialakuang; set { SetProperty(ref diquxialakuang, value); Yanse(); } }
         public bool Zhuanyexialakuang { get => zhuanyexialakuang; set { SetProperty(ref zhuanyexialakuang, value); Yanse(); } }
@@ -115,7 +109,6 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
         public ICommand Xuanzediqu { get; }
         public ICommand Xuanzepingtai { get; }
         public ICommand Shuaxinliebiao { get; }
-        public ICommand Jiazaigengduo { get; }
         public ICommand Shuainyixia { get; }
         public ICommand Shuainyixiadiqu { get; }
         public ICommand Shuainyixiazhuanye { get; }
@@ -135,29 +128,8 @@ namespace RENVABEX.ViewModels.FaGuoDeTieZi
             Yanse();
         }
 
-        static string Canshu(string zhi) => Uri.EscapeDataString(zhi ?? "");
-
-        async Task Jiazai(bool congtou)
-        {
-            IsBusy = true;
-            try
-            {
-                var ye = congtou ? 1 : yema + 1;
-                var jieguo = await Houduan.Diaoyong($"api/Tiezi/Liebiao?sjhm={Canshu(App.zhanghu.Sjhm)}&biaoti={Canshu(Biaoti)}&zhuanye={Canshu(zhuanye)}&diqu={Canshu(diqu)}&wangzhan={Canshu(pingtai)}&page={ye}&size={Meiye}");
-                var ji = jieguo["data"].Select(j => j.ToObject<Fatiejilu>()).ToList();
-                if (congtou) Listfatiejilu.Clear();
-                foreach (var j in ji) Listfatiejilu.Add(j);
-                yema = ye;
-                meiyougengduo = ji.Count < Meiye;
-                Meiyoushuju = Listfatiejilu.Count == 0;
-                Iswangluoyichang = false;
-            }
-            catch (Exception)
-            {
-                Iswangluoyichang = true;
-            }
-            IsBusy = false;
-        }
+        protected override Task Jiazai(bool congtou)
+            => Fenye(Listfatiejilu, $"api/Tiezi/Liebiao?sjhm={Canshu(App.zhanghu.Sjhm)}&biaoti={Canshu(Biaoti)}&zhuanye={Canshu(zhuanye)}&diqu={Canshu(diqu)}&wangzhan={Canshu(pingtai)}", congtou);
 
         /// <summary>Loads the drop-downs' regions, specialties and sites, and the list.</summary>
         public async void Initdata()

@@ -26,18 +26,15 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
 
     public class WochakandejianliViewModel : XialashaixuanViewModel
     {
-        const int Meiye = 10;
         static readonly Color Putong = Color.FromHex("#333333"), Lanse = Color.FromHex("#4FC2F8"), Biankuang = Color.FromHex("#DDDDDD");
         static readonly string[] Yongtu = { "不限", "初始", "转注" };
-        int yema;
-        bool meiyougengduo, meiyoushuju, iswangluoyichang, iswangluoyichangbiaoqian;
+        bool iswangluoyichangbiaoqian;
         bool diquxialakuang, zhuanyexialakuang, yongtuxialakuang, biaoqianxialakuang;
         string zhuanye, diqu, yongtu, biaoqian;
 
         public WochakandejianliViewModel()
         {
             Shuaxinjianli = new Command(async () => await Jiazai(true));
-            Jiazaigengduo = new Command(async () => { if (!meiyougengduo && !IsBusy) await Jiazai(false); });
             Shuainyixia = Shuaxinjianli;
             Shuainyixiadiqu = new Command(Initdata);
             Shuainyixiazhuanye = new Command(Initdata);
@@ -60,7 +57,6 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
         public ObservableCollection<string> Listbiaoqian { get; } = new ObservableCollection<string>();
 
         public ICommand Shuaxinjianli { get; }
-        public ICommand Jiazaigengduo { get; }
         public ICommand Shuainyixia { get; }
         public ICommand Shuainyixiadiqu { get; }
         public ICommand Shuainyixiazhuanye { get; }
@@ -70,8 +66,6 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
         public ICommand Xuanzebiaoqian { get; }
         public ICommand Dianjiyongtu { get; }
 
-        public bool Meiyoushuju { get => meiyoushuju; set => SetProperty(ref meiyoushuju, value); }
-        public bool Iswangluoyichang { get => iswangluoyichang; set => SetProperty(ref iswangluoyichang, value); }
         public bool Iswangluoyichangbiaoqian { get => iswangluoyichangbiaoqian; set => SetProperty(ref iswangluoyichangbiaoqian, value); }
         public bool Diquxialakuang => diquxialakuang;
         public bool Zhuanyexialakuang => zhuanyexialakuang;
@@ -109,29 +103,8 @@ namespace RENVABEX.ViewModels.WoChaKanDeJianLiModel
             Gengxin();
         }
 
-        static string Canshu(string zhi) => Uri.EscapeDataString(zhi ?? "");
-
-        async Task Jiazai(bool congtou)
-        {
-            IsBusy = true;
-            try
-            {
-                var ye = congtou ? 1 : yema + 1;
-                var jieguo = await Houduan.Diaoyong($"api/Jianli/Chakanguo?sjhm={Canshu(App.zhanghu.Sjhm)}&zhuanye={Canshu(zhuanye)}&diqu={Canshu(diqu)}&yongtu={Canshu(yongtu)}&biaoqian={Canshu(biaoqian)}&page={ye}&size={Meiye}");
-                var hang = jieguo["data"].Select(j => j.ToObject<Jianlihang>()).ToList();
-                if (congtou) Jianlilist.Clear();
-                foreach (var h in hang) Jianlilist.Add(h);
-                yema = ye;
-                meiyougengduo = hang.Count < Meiye;
-                Meiyoushuju = Jianlilist.Count == 0;
-                Iswangluoyichang = false;
-            }
-            catch (Exception)
-            {
-                Iswangluoyichang = true;
-            }
-            IsBusy = false;
-        }
+        protected override Task Jiazai(bool congtou)
+            => Fenye(Jianlilist, $"api/Jianli/Chakanguo?sjhm={Canshu(App.zhanghu.Sjhm)}&zhuanye={Canshu(zhuanye)}&diqu={Canshu(diqu)}&yongtu={Canshu(yongtu)}&biaoqian={Canshu(biaoqian)}", congtou);
 
         /// <summary>Loads the regions, specialties and tags of the drop-downs, and the list.</summary>
         public async void Initdata()
