@@ -81,6 +81,9 @@ namespace RENVABEX.Server
                 db.Yonghu.Remove(jiu);
                 y.Sjhm = xin;
                 db.Yonghu[xin] = y;
+                // The user's tasks (and the notices read from them) and a manager's place go with the number.
+                foreach (var r in db.Renwu.Where(r => (string)r["Sjhm"] == jiu)) r["Sjhm"] = xin;
+                if (db.Guanliyuan.Remove(jiu)) db.Guanliyuan.Add(xin);
                 yanzhengguo.Remove(jiu);
                 yanzhengguo.Remove(xin);
                 yanzhengma.Remove(jiu);

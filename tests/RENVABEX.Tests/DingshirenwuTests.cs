@@ -23,14 +23,18 @@ namespace RENVABEX.Tests
         public void A_task_is_created_shows_its_weeks_and_is_edited()
         {
             var phone = Dingshirenwu("13000000001");
-            phone.Tap(phone.Find("(button) 创建定时任务"));
-            phone.Render();
-            phone.Type(phone.Find("任务标题"), "每日推送证书");
-            phone.Type(phone.Find("开始日期"), "2026-12-20");
-            phone.Type(phone.Find("结束日期"), "2026-12-29");
-            phone.Tap(phone.Find("(button) 保存"));
-            Assert.Contains("(toast) 保存成功", phone.Render());
-            phone.Tap(phone.Find("(row) 每日推送证书"));
+            // Two equal tasks: the second row opens the second task.
+            for (var i = 0; i < 2; i++)
+            {
+                phone.Tap(phone.Find("(button) 创建定时任务"));
+                phone.Render();
+                phone.Type(phone.Find("任务标题"), "每日推送证书");
+                phone.Type(phone.Find("开始日期"), "2026-12-20");
+                phone.Type(phone.Find("结束日期"), "2026-12-29");
+                phone.Tap(phone.Find("(button) 保存"));
+                Assert.Contains("(toast) 保存成功", phone.Render());
+            }
+            phone.Tap(phone.Items.ToList().FindLastIndex(t => t.StartsWith("(row) 每日推送证书")) + 1);
             var screen = phone.Render();
             Assert.IsType<Dingshirenwuxiangqing>(phone.CurrentPage);
             Assert.Contains("2026-12-20 ~ 2026-12-29", screen);
@@ -46,6 +50,9 @@ namespace RENVABEX.Tests
             screen = phone.Render();
             Assert.Contains("每周推送证书", screen);
             Assert.Contains("2026-12-20 ~ 2026-12-29", screen);
+            phone.Back();
+            phone.Render();
+            Assert.Equal(new[] { "每日推送证书", "每周推送证书" }, phone.Items.Where(t => t.StartsWith("(row)")).Select(t => t.Substring(6, 6)));
         }
 
         [Fact]

@@ -53,6 +53,7 @@ namespace RENVABEX.Tests
         public void The_phone_changes_after_both_numbers_pass_their_codes()
         {
             var phone = Zhanghuanquan("13500000002");
+            RENVABEX.Services.Houduan.Diaoyong("api/Renwu/Baocun", new { Sjhm = "13500000002", title = "换绑前任务", startTime = "2026-12-20", endTime = "2026-12-29" }).Wait();
             phone.Tap(phone.Find("(tap) 修改手机"));
             phone.Render();
             Assert.IsType<Xiugaishouji>(phone.CurrentPage);
@@ -83,6 +84,10 @@ namespace RENVABEX.Tests
             // The stopped countdowns' last tick sends nothing and shows nothing.
             System.Threading.Thread.Sleep(1100);
             Assert.DoesNotContain("(toast)", phone.Render());
+            // The tasks go with the number.
+            phone.Tap(phone.Find("(menu) open"));
+            phone.Render();
+            Assert.Contains("(row) 定时任务 1", phone.Items);
         }
 
         [Fact]

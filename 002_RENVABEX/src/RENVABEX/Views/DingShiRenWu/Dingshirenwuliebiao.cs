@@ -11,8 +11,14 @@ namespace RENVABEX.Views.DingShiRenWu
 {
     public class Dingshirenwuliebiao : ContentPage
     {
-        readonly ObservableCollection<string> renwu = new ObservableCollection<string>();
-        readonly ObservableCollection<(string Bianma, string Biaoti)> shuju = new ObservableCollection<(string, string)>();
+        // A row is its task, shown by its text: rows of equal text stay apart.
+        sealed class Hang
+        {
+            public string Bianma, Biaoti, Wenben;
+            public override string ToString() => Wenben;
+        }
+
+        readonly ObservableCollection<Hang> renwu = new ObservableCollection<Hang>();
 
         public Dingshirenwuliebiao()
         {
@@ -22,7 +28,7 @@ namespace RENVABEX.Views.DingShiRenWu
             var liebiao = new ListView { ItemsSource = renwu };
             liebiao.ItemTapped += async (s, e) =>
             {
-                var r = shuju[e.ItemIndex];
+                var r = (Hang)e.Item;
                 await Navigation.PushAsync(new Dingshirenwuxiangqing(r.Bianma, r.Biaoti));
             };
             Content = new StackLayout { Children = { chuangjian, liebiao } };
@@ -41,12 +47,8 @@ namespace RENVABEX.Views.DingShiRenWu
             {
                 var jieguo = await Houduan.Diaoyong("api/Renwu/Liebiao?sjhm=" + Uri.EscapeDataString(App.zhanghu.Sjhm));
                 renwu.Clear();
-                shuju.Clear();
                 foreach (var r in jieguo["data"])
-                {
-                    shuju.Add(((string)r["renwubianma"], (string)r["title"]));
-                    renwu.Add($"{r["title"]}（{r["startTime"]} ~ {r["endTime"]}，{r["zhuangtai"]}）");
-                }
+                    renwu.Add(new Hang { Bianma = (string)r["renwubianma"], Biaoti = (string)r["title"], Wenben = $"{r["title"]}（{r["startTime"]} ~ {r["endTime"]}，{r["zhuangtai"]}）" });
             }
             catch (Exception)
             {
