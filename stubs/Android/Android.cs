@@ -191,8 +191,9 @@ namespace Android.Content
 
 namespace Android.OS
 {
-    // The main thread's message queue: work posted to it (await continuations, BeginInvokeOnMainThread)
-    // runs when the device stand-in pumps it, one item at a time, on its own thread.
+    // The main thread's message queue: work posted to it (await continuations, BeginInvokeOnMainThread,
+    // timer ticks) runs one item at a time on the device stand-in's thread, while it handles a
+    // command and while it waits for the next.
     public class Looper : System.Threading.SynchronizationContext
     {
         public static Looper MainLooper { get; private set; } = new Looper();
@@ -206,6 +207,9 @@ namespace Android.OS
         public override void Post(System.Threading.SendOrPostCallback d, object state) => queue.Add(() => d(state));
         public override void Send(System.Threading.SendOrPostCallback d, object state) => d(state);
         public void Post(Action action) => queue.Add(action);
+
+        // Runs the next item posted within ms, if one is.
+        public void RunNext(int ms) { if (queue.TryTake(out var action, ms)) action(); }
 
         // An async void method (an event handler, a command) counts as running until it ends.
         public override void OperationStarted() => System.Threading.Interlocked.Increment(ref running);
