@@ -208,8 +208,13 @@ namespace Android.OS
         public override void Send(System.Threading.SendOrPostCallback d, object state) => d(state);
         public void Post(Action action) => queue.Add(action);
 
-        // Runs the next item posted within ms, if one is.
-        public void RunNext(int ms) { if (queue.TryTake(out var action, ms)) action(); }
+        // Runs the next item posted within ms, if one is; tells whether one ran.
+        public bool RunNext(int ms)
+        {
+            if (!queue.TryTake(out var action, ms)) return false;
+            action();
+            return true;
+        }
 
         // An async void method (an event handler, a command) counts as running until it ends.
         public override void OperationStarted() => System.Threading.Interlocked.Increment(ref running);
@@ -223,8 +228,7 @@ namespace Android.OS
             var deadline = DateTime.Now.AddSeconds(30);
             while (DateTime.Now < deadline)
             {
-                if (queue.TryTake(out var action, quietMs)) action();
-                else if (running <= 0 || waitingForUser?.Invoke() == true) break;
+                if (!RunNext(quietMs) && (running <= 0 || waitingForUser?.Invoke() == true)) break;
             }
         }
     }
