@@ -73,12 +73,14 @@ namespace RENVABEX.Droid
             try
             {
                 string jkUrlString = "";
-                jkUrlString = "http://updates.example/APK/dy.apk";
+                jkUrlString = "https://updates.example/APK/dy.apk";
                 
                 run(jkUrlString, pd as ProgressDialog);
             }
             catch (Exception)
             {
+                var currentActivity = MainActivity.mainActivity as MainActivity;
+                currentActivity.RunOnUiThread(() => Toast.MakeText(currentActivity.ApplicationContext, "下载更新失败，请稍后重试", ToastLength.Long).Show());
             }
             finally
             {
@@ -101,7 +103,7 @@ namespace RENVABEX.Droid
             Java.Net.URL url = new Java.Net.URL(uri);
             Java.Net.HttpURLConnection conn = (Java.Net.HttpURLConnection)url.OpenConnection();
             conn.Connect();
-            Stream inputStream = conn.InputStream;
+            using Stream inputStream = conn.InputStream;
 
             lenghtOfFile = conn.ContentLength;
 

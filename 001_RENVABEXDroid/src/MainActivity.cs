@@ -100,6 +100,7 @@ namespace RENVABEX.Droid
             }
             catch (ActivityNotFoundException e)
             {
+                Android.Widget.Toast.MakeText(this, "未安装微信", Android.Widget.ToastLength.Short).Show();
             }
         }
 

@@ -24,6 +24,8 @@ namespace Android.App
 
         public virtual void OnBackPressed() { }
 
+        public void RunOnUiThread(Action action) => Looper.MainLooper.Post(action);
+
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
     }
 

@@ -1,5 +1,6 @@
 // Stand-in for the Java APIs that the head calls (no Android here). URL sends each request to
-// RENVABEX_SITES when that setting is set, with the original host in the Host header.
+// RENVABEX_SITES when that setting is set, with the original host in the Host header. As on Android 9
+// for an app that targets SDK 28 and allows no cleartext, a plain http:// address is refused.
 using System;
 using System.IO;
 using System.Net.Http;
@@ -50,6 +51,7 @@ namespace Java.Net
 
         public void Connect()
         {
+            if (uri.Scheme == "http") throw new IOException("Cleartext HTTP traffic to " + uri.Host + " not permitted");
             var sites = Environment.GetEnvironmentVariable("RENVABEX_SITES");
             var target = string.IsNullOrEmpty(sites) ? uri : new Uri(sites.TrimEnd('/') + uri.PathAndQuery);
             var request = new HttpRequestMessage(HttpMethod.Get, target);

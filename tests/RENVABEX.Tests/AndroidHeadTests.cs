@@ -46,6 +46,24 @@ namespace RENVABEX.Tests
         }
 
         [Fact]
+        public void A_failed_update_download_is_told_and_closes_its_dialog()
+        {
+            var phone = Qidong(1);
+            phone.Render();
+            Environment.SetEnvironmentVariable("RENVABEX_SITES", "http://127.0.0.1:1");
+            phone.Tap(phone.Find("(button) 确定"));
+
+            var screen = "";
+            for (int i = 0; i < 100 && !screen.Contains("(toast)"); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                screen += phone.Render();
+            }
+            Assert.Contains("(toast) 下载更新失败，请稍后重试", screen);
+            Assert.Null(Android.App.Dialog.Current);
+        }
+
+        [Fact]
         public void The_current_version_shows_no_prompt()
         {
             var phone = Qidong(2);
