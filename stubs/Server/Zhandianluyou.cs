@@ -1,6 +1,7 @@
 // Stand-in for the job-board sites www.138guakao.com, www.gk325.com and www.360guakao.net, told
-// apart by the Host header: member login, the publish form with its hidden mixcode, the captcha
-// image and the publish POST for 138 and 325; the signed check-user and pub calls for 360. Each
+// apart by the Host header: member login (a captcha too after three wrong passwords in a row), the
+// publish form with its hidden mixcode, the captcha image and the publish POST for 138 and 325;
+// the signed check-user and pub calls for 360. Each
 // site holds its own member accounts (seed.json) and the listings posted to it.
 using System;
 using System.Collections.Generic;
@@ -19,6 +20,8 @@ namespace RENVABEX.Server
         public bool Gudingweizhi;
         public List<JsonObject> Zhanghao = new List<JsonObject>();
         public readonly List<Dictionary<string, string>> Tiezi = new List<Dictionary<string, string>>();
+        /// <summary>Wrong passwords in a row, by user id; from three on, a login needs the captcha.</summary>
+        internal readonly Dictionary<string, int> Cuowudenglu = new Dictionary<string, int>();
         /// <summary>The code of the captcha image served last.</summary>
         public string Zuijinyanzhengma { get; internal set; }
         internal readonly Dictionary<string, Huihua> Huihua = new Dictionary<string, Huihua>();
@@ -77,8 +80,12 @@ namespace RENVABEX.Server
                 app.MapPost("/member.php", async (HttpContext c) =>
                 {
                     var f = await c.Request.ReadFormAsync();
-                    if (z.Chazhao(f["userid"], f["userpwd"]) == null) return Html(Denglutishi("用户名或密码错误，请重新登录"));
-                    Xinhuihua(z, c).Zhanghao = f["userid"];
+                    string userid = f["userid"];
+                    var cuowu = z.Cuowudenglu.GetValueOrDefault(userid);
+                    if (cuowu >= 3 && (HuihuaOf(z, c)?.Yanzhengma == null || f["checkcode"] != HuihuaOf(z, c).Yanzhengma)) return Html(Denglutishi("验证码输入错误，请返回重新输入"));
+                    z.Cuowudenglu[userid] = z.Chazhao(userid, f["userpwd"]) == null ? cuowu + 1 : 0;
+                    if (z.Cuowudenglu[userid] > 0) return Html(Denglutishi("用户名或密码错误，请重新登录"));
+                    Xinhuihua(z, c).Zhanghao = userid;
                     return Html($"<html><head><title>登录成功</title></head><body><a href=\"{z.Chenggongbiaoji}\">登录成功，正在跳转</a></body></html>");
                 }).RequireHost(z.Host);
 

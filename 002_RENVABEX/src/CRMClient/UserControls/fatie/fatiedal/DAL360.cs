@@ -20,7 +20,7 @@ namespace CRMClient.UserControls.fatie.fatiedal
                 string shijianchuo = raltevo_httphelper.DateTimeToUnixTimeStamp().ToString();
                 string jiami = raltevo_httphelper.MD5(shijianchuo + "_SIGNING_SALT_PLACEHOLDER").ToLower();
                 //判断是账号对不对
-                string ss = HttpWebResponseUtility.GetHtml(HttpWebResponseUtility.CreateGetHttpResponse360("http://www.360guakao.net/api/check-user?yonghu=" + zhanghao + "&mima=" + WebUtility.UrlEncode(mima) + "&jiami=" + jiami + "&shijianchuo=" + shijianchuo ?? ""
+                string ss = HttpWebResponseUtility.GetHtml(HttpWebResponseUtility.CreateGetHttpResponse360("https://www.360guakao.net/api/check-user?yonghu=" + WebUtility.UrlEncode(zhanghao) + "&mima=" + WebUtility.UrlEncode(mima) + "&jiami=" + jiami + "&shijianchuo=" + shijianchuo ?? ""
                     , 20000, string.Empty, null), Encoding.UTF8); ;
 
                 if (ss.Length > 0 && ss != "wrong_key" && ss != "0")
@@ -88,9 +88,9 @@ namespace CRMClient.UserControls.fatie.fatiedal
                 }
 
                 jiage = (Convert.ToDouble(jiage) * 10000).ToString();
-                string dizhi1 = "http://www.360guakao.net/api/pub?jiami=" + jiami + "&shijianchuo=" + shijianchuo ?? "";
-                 string ss1 = "yonghu=" + zhanghao + "&mima=" + mima + "&category=" + zhuanye.Replace("-", "@@@") + "&title=" + biaoti + "&province=" + sheng_shi[0] + "&city=" + sheng_shi[1] + "&regstatus=" + zhuceqingkuang + "&proftitlelv=0&specialty=&price_diy=" + jiage
-                      + "&period=" + hetongnianxian1 + "&experience=不限&degree=不限&purpose=" + yongtu + "&content=" + fatieneirong ?? "";
+                string dizhi1 = "https://www.360guakao.net/api/pub?jiami=" + jiami + "&shijianchuo=" + shijianchuo ?? "";
+                 string ss1 = "yonghu=" + WebUtility.UrlEncode(zhanghao) + "&mima=" + WebUtility.UrlEncode(mima) + "&category=" + zhuanye.Replace("-", "@@@") + "&title=" + WebUtility.UrlEncode(biaoti) + "&province=" + sheng_shi[0] + "&city=" + sheng_shi[1] + "&regstatus=" + zhuceqingkuang + "&proftitlelv=0&specialty=&price_diy=" + jiage
+                      + "&period=" + hetongnianxian1 + "&experience=不限&degree=不限&purpose=" + WebUtility.UrlEncode(yongtu) + "&content=" + WebUtility.UrlEncode(fatieneirong) ?? "";
 
                 string ss = HttpWebResponseUtility.GetHtml(HttpWebResponseUtility.CreatePostHttpResponse360(dizhi1, ss1, 20000, string.Empty, Encoding.UTF8, null), Encoding.UTF8); ;
                 if (ss == "1")

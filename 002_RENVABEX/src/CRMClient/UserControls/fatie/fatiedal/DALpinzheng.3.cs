@@ -268,7 +268,7 @@ namespace CRMClient.UserControls.fatie.fatiedal
             }
             if (!LORBEFEN_mubiao_diqudic.Keys.Contains("天津市-南开"))
             {
-                LORBEFEN_mubiao_diqudic.Add("天津市-南开", "44");
+                LORBEFEN_mubiao_diqudic.Add("天津市-南开", "6");
             }
             // "天津市-河北" is a district key and is unrelated to "地区-河北省". The "天津市-" prefix and the
             // missing 省 keep the two strings distinct, so both can live in the same map.
