@@ -5,8 +5,8 @@
  * strings to the button-text properties sends codes through VisingService, starts one-second
  * countdowns or checks a code. These setters reassign themselves, so one assignment can run
  * several branches. Wancheng validates the new number and code, then BennAwait verifies them,
- * navigates on and resets through dsjved. Both countdowns share RemainingSeconds1 and djs, and
- * App.Yanzheng decides whether the old-number button is enabled.
+ * navigates on and resets through dsjved. Each countdown has its own seconds, both share djs,
+ * and App.Yanzheng decides whether the old-number button is enabled.
  */
 using RENVABEX.DataModels;
 using RENVABEX.GongYong;
@@ -157,10 +157,11 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         /// </summary>
         private bool djs = true;
         /// <summary>
-        /// Countdown seconds, shared by both timers and reset to VisingService.Daojishi whenever a
-        /// countdown starts or ends.
+        /// Countdown seconds of the old-number and the new-number timer, each reset to
+        /// VisingService.Daojishi whenever its countdown starts or ends.
         /// </summary>
         int RemainingSeconds1 = VisingService.Daojishi;
+        int RemainingSeconds2 = VisingService.Daojishi;
         /// <summary>
         /// Continuation flags for the old-number and new-number countdowns; while one is false its
         /// timer stops on the first tick. Yanzhenghou sets both true, while dsjved and Wancheng
@@ -333,7 +334,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                         if (!VisingService.xiugaishouji(Xinshoujihao, "2", "codeSend")) return;
                         Huoquxinshoujidaojishi = "重新获取 ";
                         Huoquxinshoujianniu = false;
-                        Huoquxinshoujiyanzhengma = "倒计时 "  + RemainingSeconds1.ToString() + "s";
+                        Huoquxinshoujiyanzhengma = "倒计时 "  + RemainingSeconds2.ToString() + "s";
                         djishijinshou();
                     }
                        
@@ -555,28 +556,28 @@ namespace RENVABEX.Views.ZhangHuAnQuan
 
         }
         /// <summary>
-        /// New-number countdown, identical to djishijishi but gated by dsjlxinshou and writing the
-        /// new-number texts.
+        /// New-number countdown, identical to djishijishi but gated by dsjlxinshou, counting
+        /// RemainingSeconds2 and writing the new-number texts.
         /// </summary>
         public void djishijinshou()
         {
-            RemainingSeconds1 = VisingService.Daojishi;
+            RemainingSeconds2 = VisingService.Daojishi;
             djs = false;
             dsjlxinshou = true;
 
             Device.StartTimer(TimeSpan.FromSeconds(1), () => {
 
-                if (RemainingSeconds1 > 0 && dsjlxinshou)
+                if (RemainingSeconds2 > 0 && dsjlxinshou)
                 {
 
-                    RemainingSeconds1--;
-                    Huoquxinshoujiyanzhengma = "倒计时 "+  RemainingSeconds1.ToString() + "s";
+                    RemainingSeconds2--;
+                    Huoquxinshoujiyanzhengma = "倒计时 "+  RemainingSeconds2.ToString() + "s";
                     return true;
                 }
                 else
                 {
                     Huoquxinshoujiyanzhengma = "重新获取";
-                    RemainingSeconds1 = VisingService.Daojishi;
+                    RemainingSeconds2 = VisingService.Daojishi;
                     // As in djishijishi, set while the button is still off, so nothing is sent.
                     Huoquxinshoujidaojishi = "重新获取";
                     Huoquxinshoujianniu = true;
