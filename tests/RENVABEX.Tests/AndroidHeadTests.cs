@@ -26,6 +26,18 @@ namespace RENVABEX.Tests
             }
         }
 
+        // What the screen showed while the download ran on its own thread, until the given text.
+        static string Xiazaihou(Phone phone, string text)
+        {
+            var screen = "";
+            for (int i = 0; i < 100 && !screen.Contains(text); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                screen += phone.Render();
+            }
+            return screen;
+        }
+
         [Fact]
         public void An_older_version_is_offered_the_update_and_downloads_it()
         {
@@ -33,13 +45,7 @@ namespace RENVABEX.Tests
             Assert.Contains("== dialog: [版本升级] 发现新版本！请及时更新", phone.Render());
             Assert.Contains("(button) 取消", phone.Items);
             phone.Tap(phone.Find("(button) 确定"));
-
-            var screen = "";
-            for (int i = 0; i < 100 && !screen.Contains("(started)"); i++)
-            {
-                System.Threading.Thread.Sleep(100);
-                screen += phone.Render();
-            }
+            var screen = Xiazaihou(phone, "(started)");
             Assert.Contains("(started) Intent android.intent.action.VIEW content://com.renvabex.droid.fileprovider/dayouls.apk application/vnd.android.package-archive", screen);
             Assert.Equal("RENVABEX APK 2", File.ReadAllText(App.filepath + "dayouls.apk"));
             Assert.Null(Android.App.Dialog.Current);
@@ -52,13 +58,7 @@ namespace RENVABEX.Tests
             phone.Render();
             Environment.SetEnvironmentVariable("RENVABEX_SITES", "http://127.0.0.1:1");
             phone.Tap(phone.Find("(button) 确定"));
-
-            var screen = "";
-            for (int i = 0; i < 100 && !screen.Contains("(toast)"); i++)
-            {
-                System.Threading.Thread.Sleep(100);
-                screen += phone.Render();
-            }
+            var screen = Xiazaihou(phone, "(toast)");
             Assert.Contains("(toast) 下载更新失败，请稍后重试", screen);
             Assert.Null(Android.App.Dialog.Current);
         }
