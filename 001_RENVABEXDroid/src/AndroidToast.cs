@@ -10,7 +10,7 @@ namespace RENVABEX.Droid
     {
         public void Show(string msg)
         {
-            Toast.MakeText((MainActivity.mainActivity as MainActivity).ApplicationContext, msg, ToastLength.Short).Show();
+            Toast.MakeText(MainActivity.mainActivity.ApplicationContext, msg, ToastLength.Short).Show();
         }
     }
 }

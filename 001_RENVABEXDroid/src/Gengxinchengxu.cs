@@ -15,7 +15,7 @@ namespace RENVABEX.Droid
        
         private int huoqubanbenhao()
         {
-            var currentActivity = MainActivity.mainActivity as MainActivity;
+            var currentActivity = MainActivity.mainActivity;
             PackageManager manager = currentActivity.PackageManager;
             PackageInfo info = manager.GetPackageInfo(currentActivity.PackageName, 0);
             return info.VersionCode;
@@ -23,7 +23,7 @@ namespace RENVABEX.Droid
      
         public void xianshigengxintishi(Boolean noqiangzhigengxin)
         {
-            var currentActivity = MainActivity.mainActivity as MainActivity;
+            var currentActivity = MainActivity.mainActivity;
 
             AlertDialog.Builder builder = new AlertDialog.Builder(currentActivity);
            
@@ -56,7 +56,7 @@ namespace RENVABEX.Droid
 
         public void Xiazaichengxu()
         {
-            var currentActivity = MainActivity.mainActivity as MainActivity;
+            var currentActivity = MainActivity.mainActivity;
 
             ProgressDialog pd = new ProgressDialog(currentActivity);
             pd.SetCancelable(false);
@@ -79,7 +79,7 @@ namespace RENVABEX.Droid
             }
             catch (Exception)
             {
-                var currentActivity = MainActivity.mainActivity as MainActivity;
+                var currentActivity = MainActivity.mainActivity;
                 currentActivity.RunOnUiThread(() => Toast.MakeText(currentActivity.ApplicationContext, "下载更新失败，请稍后重试", ToastLength.Long).Show());
             }
             finally
@@ -93,7 +93,7 @@ namespace RENVABEX.Droid
             int current = 0;
             int lenghtOfFile = 0;
 
-            var currentActivity = MainActivity.mainActivity as MainActivity;
+            var currentActivity = MainActivity.mainActivity;
             Java.IO.File f = currentActivity.GetExternalFilesDir(null);
             string path = f.AbsolutePath + "/temp/";
            
@@ -146,7 +146,7 @@ namespace RENVABEX.Droid
         {
             try
             {
-                var currentActivity = MainActivity.mainActivity as MainActivity;
+                var currentActivity = MainActivity.mainActivity;
                 Java.IO.File file = new Java.IO.File(filepath);
                 if ((int)Android.OS.Build.VERSION.SdkInt >= 24)
                 {
@@ -198,19 +198,19 @@ namespace RENVABEX.Droid
 
         public void tiaozhuandaoyingyongshangdian()
         {
-            String appPkg = (MainActivity.mainActivity as MainActivity).ApplicationContext.PackageName;
+            String appPkg = MainActivity.mainActivity.ApplicationContext.PackageName;
             try
             {
                 string url = "market://details?id=" + appPkg;
                 Intent intent = new Intent(Intent.ActionView);
                 intent.SetData(Android.Net.Uri.Parse(url));
                 
-                var currentActivity = MainActivity.mainActivity as MainActivity;
+                var currentActivity = MainActivity.mainActivity;
                 currentActivity.StartActivity(intent);
             }
             catch (Exception e)
             {
-                Toast.MakeText((MainActivity.mainActivity as MainActivity).ApplicationContext, "打开应用商店失败，直接下载更新", ToastLength.Long).Show();
+                Toast.MakeText(MainActivity.mainActivity.ApplicationContext, "打开应用商店失败，直接下载更新", ToastLength.Long).Show();
                 Xiazaichengxu();
             }
 

@@ -41,7 +41,7 @@ namespace RENVABEX.Droid
         public IWXAPI api;
         public static bool mHaveCode = true;
         private const int TIMELINE_SUPPORTED_VERSION = 0x21020001;
-        public static object mainActivity;
+        public static MainActivity mainActivity;
 
 
         public void regToWx()
@@ -68,7 +68,7 @@ namespace RENVABEX.Droid
             Java.IO.File f = GetExternalFilesDir(null);
             string path = f.AbsolutePath + "/temp/";
             App.filepath = path;
-            MainActivity.mainActivity= this as MainActivity;
+            MainActivity.mainActivity= this;
             Popup.Init(this, bundle);
             Xamarin.Forms.Forms.Init(this, bundle);
 

@@ -9,7 +9,7 @@ namespace RENVABEX.Droid
     {
         public void Dakaiweixin()
         {
-            (MainActivity.mainActivity as MainActivity).getWechatApi();
+            MainActivity.mainActivity.getWechatApi();
         }
     }
 }
