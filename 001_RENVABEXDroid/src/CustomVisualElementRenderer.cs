@@ -34,7 +34,7 @@ namespace RENVABEX.Droid
                     gd.SetCornerRadius(DpToPixels(this.Context, Convert.ToSingle(element.CornerRadius)));
                     Control.SetBackground(gd);
                 }
-                Control.SetPadding((int)DpToPixels(this.Context, Convert.ToSingle(12)), Control.PaddingTop, (int)DpToPixels(this.Context, Convert.ToSingle(12)), Control.PaddingBottom);
+                Control.SetPadding((int)DpToPixels(this.Context, 12), Control.PaddingTop, (int)DpToPixels(this.Context, 12), Control.PaddingBottom);
             }
         }
 

@@ -68,14 +68,11 @@ namespace RENVABEX.Droid
                 xiazaiwenjian(pd);
             })).Start();
         }
-        public void xiazaiwenjian(Object pd)
+        public void xiazaiwenjian(ProgressDialog pd)
         {
             try
             {
-                string jkUrlString = "";
-                jkUrlString = "https://updates.example/APK/dy.apk";
-                
-                run(jkUrlString, pd as ProgressDialog);
+                run("https://updates.example/APK/dy.apk", pd);
             }
             catch (Exception)
             {
@@ -84,7 +81,7 @@ namespace RENVABEX.Droid
             }
             finally
             {
-                (pd as ProgressDialog).Dismiss();
+                pd.Dismiss();
             }
         }
 
@@ -128,7 +125,7 @@ namespace RENVABEX.Droid
                 byte[] buffer = new byte[512];
                 while (true)
                 {  
-                    int reads = inputStream.Read(buffer, 0, 512);
+                    int reads = inputStream.Read(buffer, 0, buffer.Length);
                     current += reads;
                     if (reads <= 0)
                     {
@@ -148,7 +145,7 @@ namespace RENVABEX.Droid
             {
                 var currentActivity = MainActivity.mainActivity;
                 Java.IO.File file = new Java.IO.File(filepath);
-                if ((int)Android.OS.Build.VERSION.SdkInt >= 24)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
                 {
 
                     Android.Net.Uri apkUri = Android.Support.V4.Content.FileProvider.GetUriForFile(currentActivity

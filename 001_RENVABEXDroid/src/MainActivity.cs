@@ -48,7 +48,7 @@ namespace RENVABEX.Droid
         {
             api = WXAPIFactory.CreateWXAPI(this, APP_ID, true);
             // 将应用的appId注册到微信
-            Boolean appRegistered = api.RegisterApp(APP_ID);
+            api.RegisterApp(APP_ID);
         }
 
         protected override void OnCreate(Bundle bundle)
@@ -89,8 +89,6 @@ namespace RENVABEX.Droid
         {
             try
             {
-                ClipboardManager clipboard = (ClipboardManager)GetSystemService(Android.Content.Context.ClipboardService);
-
                 Intent intent = new Intent(Intent.ActionMain);
                 ComponentName cmp = new ComponentName("com.tencent.mm", "com.tencent.mm.ui.LauncherUI");
                 intent.AddCategory(Intent.CategoryLauncher);

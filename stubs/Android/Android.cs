@@ -156,8 +156,6 @@ namespace Android.Content
         public override string ToString() => $"Intent {Action} {Data} {Type} {(Component == null ? "" : Component.PackageName + "/" + Component.ClassName)}".Replace("  ", " ").TrimEnd();
     }
 
-    public class ClipboardManager : Java.Lang.Object { }
-
     public class DialogClickEventArgs : EventArgs
     {
         public DialogClickEventArgs(int which) { Which = which; }
@@ -166,8 +164,6 @@ namespace Android.Content
 
     public class Context : Java.Lang.Object
     {
-        public const string ClipboardService = "clipboard";
-
         public virtual Resources Resources { get; } = new Resources();
         public PackageManager PackageManager { get; } = new PackageManager();
         public string PackageName => Android.Device.PackageName;
@@ -179,8 +175,6 @@ namespace Android.Content
             Directory.CreateDirectory(dir);
             return new Java.IO.File(dir);
         }
-
-        public Java.Lang.Object GetSystemService(string name) => name == ClipboardService ? new ClipboardManager() : null;
 
         public void StartActivity(Intent intent)
         {
