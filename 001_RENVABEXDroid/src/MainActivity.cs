@@ -6,13 +6,9 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
-using Android.Provider;
-using Android.Runtime;
 
 
-using Com.Tencent.MM.Opensdk.Modelbase;
 using Com.Tencent.MM.Opensdk.Openapi;
-using Com.Tencent.MM.Opensdk.Modelmsg;
 
 using Java.IO;
 

@@ -20,24 +20,6 @@ namespace Android
         public static string PackageName = "com.renvabex.droid";
         public static int VersionCode = 2;
     }
-
-    public static class Manifest
-    {
-        public static class Permission
-        {
-            public const string Internet = "android.permission.INTERNET";
-        }
-    }
-}
-
-namespace Android.Runtime
-{
-    public enum JniHandleOwnership { DoNotTransfer }
-}
-
-namespace Android.Provider
-{
-    public static class Settings { }
 }
 
 namespace Android.OS

@@ -31,16 +31,6 @@ namespace ImageCircle.Forms.Plugin.Droid
     }
 }
 
-namespace Com.Tencent.MM.Opensdk.Modelbase
-{
-    public abstract class BaseReq { }
-}
-
-namespace Com.Tencent.MM.Opensdk.Modelmsg
-{
-    public class WXMediaMessage { }
-}
-
 namespace Com.Tencent.MM.Opensdk.Openapi
 {
     public interface IWXAPI
