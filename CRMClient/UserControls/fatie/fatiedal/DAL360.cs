@@ -20,10 +20,10 @@ namespace CRMClient.UserControls.fatie.fatiedal
                 string shijianchuo = raltevo_httphelper.DateTimeToUnixTimeStamp().ToString();
                 string jiami = raltevo_httphelper.MD5(shijianchuo + "_SIGNING_SALT_PLACEHOLDER").ToLower();
                 //判断是账号对不对
-                string ss = HttpWebResponseUtility.GetHtml(HttpWebResponseUtility.CreateGetHttpResponse360("https://www.360guakao.net/api/check-user?yonghu=" + WebUtility.UrlEncode(zhanghao) + "&mima=" + WebUtility.UrlEncode(mima) + "&jiami=" + jiami + "&shijianchuo=" + shijianchuo ?? ""
-                    , 20000, string.Empty, null), Encoding.UTF8); ;
+                string jieguo = HttpWebResponseUtility.GetHtml(HttpWebResponseUtility.CreateGetHttpResponse360("https://www.360guakao.net/api/check-user?yonghu=" + WebUtility.UrlEncode(zhanghao) + "&mima=" + WebUtility.UrlEncode(mima) + "&jiami=" + jiami + "&shijianchuo=" + shijianchuo
+                    , 20000, string.Empty, null), Encoding.UTF8);
 
-                if (ss.Length > 0 && ss != "wrong_key" && ss != "0")
+                if (jieguo.Length > 0 && jieguo != "wrong_key" && jieguo != "0")
                 {
                     shuju = "验证成功";
                 }
@@ -52,8 +52,7 @@ namespace CRMClient.UserControls.fatie.fatiedal
                 string shijianchuo = raltevo_httphelper.DateTimeToUnixTimeStamp().ToString();
                 string jiami = raltevo_httphelper.MD5_PHP_16(shijianchuo + "_SIGNING_SALT_PLACEHOLDER");
                 string[] sheng_shi = didian.Split(new string[] { "-" }, StringSplitOptions.RemoveEmptyEntries);
-                string hetongnianxian1 = string.Empty;
-                hetongnianxian1 = "一个月";
+                string hetongnianxian1 = "一个月";
                 if (Convert.ToDouble(hetongnianxian) * 12 >= 3)
                 {
                     hetongnianxian1 = "3个月";
@@ -88,18 +87,18 @@ namespace CRMClient.UserControls.fatie.fatiedal
                 }
 
                 jiage = (Convert.ToDouble(jiage) * 10000).ToString();
-                string dizhi1 = "https://www.360guakao.net/api/pub?jiami=" + jiami + "&shijianchuo=" + shijianchuo ?? "";
-                 string ss1 = "yonghu=" + WebUtility.UrlEncode(zhanghao) + "&mima=" + WebUtility.UrlEncode(mima) + "&category=" + zhuanye.Replace("-", "@@@") + "&title=" + WebUtility.UrlEncode(biaoti) + "&province=" + sheng_shi[0] + "&city=" + sheng_shi[1] + "&regstatus=" + zhuceqingkuang + "&proftitlelv=0&specialty=&price_diy=" + jiage
-                      + "&period=" + hetongnianxian1 + "&experience=不限&degree=不限&purpose=" + WebUtility.UrlEncode(yongtu) + "&content=" + WebUtility.UrlEncode(fatieneirong) ?? "";
+                string dizhi1 = "https://www.360guakao.net/api/pub?jiami=" + jiami + "&shijianchuo=" + shijianchuo;
+                 string canshu = "yonghu=" + WebUtility.UrlEncode(zhanghao) + "&mima=" + WebUtility.UrlEncode(mima) + "&category=" + zhuanye.Replace("-", "@@@") + "&title=" + WebUtility.UrlEncode(biaoti) + "&province=" + sheng_shi[0] + "&city=" + sheng_shi[1] + "&regstatus=" + zhuceqingkuang + "&proftitlelv=0&specialty=&price_diy=" + jiage
+                      + "&period=" + hetongnianxian1 + "&experience=不限&degree=不限&purpose=" + WebUtility.UrlEncode(yongtu) + "&content=" + WebUtility.UrlEncode(fatieneirong);
 
-                string ss = HttpWebResponseUtility.GetHtml(HttpWebResponseUtility.CreatePostHttpResponse360(dizhi1, ss1, 20000, string.Empty, Encoding.UTF8, null), Encoding.UTF8); ;
-                if (ss == "1")
+                string jieguo = HttpWebResponseUtility.GetHtml(HttpWebResponseUtility.CreatePostHttpResponse360(dizhi1, canshu, 20000, string.Empty, Encoding.UTF8, null), Encoding.UTF8);
+                if (jieguo == "1")
                 {
                     shuju = "true";
                 }
                 else
                 {
-                    shuju = "发帖失败！来自360网站提示：【" + ss + "】！";
+                    shuju = "发帖失败！来自360网站提示：【" + jieguo + "】！";
                 }
             }
             catch (Exception ex)
