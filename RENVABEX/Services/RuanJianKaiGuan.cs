@@ -37,7 +37,7 @@ namespace RENVABEX
         /// <summary>Whether the network is up; with tishi 1 the user is told when it is not.</summary>
         public static bool WangLuoJianCe(int tishi)
         {
-            if (!Youwangluo && tishi == 1) Hudong.CreateToast("网络异常，请检查网络设置");
+            if (!Youwangluo && tishi == 1) App.MthodToast("网络异常，请检查网络设置");
             return Youwangluo;
         }
 
@@ -58,10 +58,5 @@ namespace RENVABEX
                 return "网络异常，请检查网络后重试";
             }
         }
-    }
-
-    public static class Hudong
-    {
-        public static void CreateToast(string msg) => App.MthodToast(msg);
     }
 }

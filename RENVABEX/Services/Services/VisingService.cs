@@ -1,6 +1,6 @@
 /*
- * Checks and back-end calls shared by the account pages: the phone check, messages, SMS codes for
- * the change of phone, and navigation by page type.
+ * Checks and back-end calls shared by the account pages: the phone check, SMS codes for the change
+ * of phone, and navigation by page type.
  */
 using System;
 using System.Text.RegularExpressions;
@@ -21,10 +21,8 @@ namespace RENVABEX.Services.Services
         /// <summary>A mainland mobile number: 11 digits starting with 1.</summary>
         public static bool ValidatePhone(string phone) => phone != null && Regex.IsMatch(phone, @"^1\d{10}$");
 
-        public static void Shouji(string msg, string kind) => App.MthodToast(msg);
-
         /// <summary>The back end checks the code sent to the phone.</summary>
-        public static async Task<ResponsesConnectionApp> ShouJi(string phone, string leixing, string code, string yongtu)
+        public static async Task<ResponsesConnectionApp> Jiaoyanyanzhengma(string phone, string leixing, string code, string yongtu)
             => (await Houduan.Diaoyong("api/Yonghu/Jiaoyanyanzhengma", new { Sjhm = phone, Yzm = code, Yongtu = yongtu })).ToObject<ResponsesConnectionApp>();
 
         /// <summary>Logs in with the code sent to the phone: Scode 500 when taken, 1013 when the number is not registered.</summary>
@@ -56,7 +54,7 @@ namespace RENVABEX.Services.Services
                     : Houduan.Diaoyong("api/Yonghu/Fasongyanzhengma", new { Sjhm = phone, Leixing = action }).GetAwaiter().GetResult();
                 if ((int)jieguo["code"] != 0)
                 {
-                    Shouji((string)jieguo["message"], "text");
+                    App.MthodToast((string)jieguo["message"]);
                     return false;
                 }
                 if (action == "usingPhone") Zhanghu.Denglu((JObject)jieguo["data"], App.zhanghu.Yzm);
@@ -64,13 +62,10 @@ namespace RENVABEX.Services.Services
             }
             catch (Exception)
             {
-                Shouji("网络获取异常请稍后重试", "text");
+                App.MthodToast("网络获取异常请稍后重试");
                 return false;
             }
         }
-
-        /// <summary>The code button's background: the colour given, which the caller picks for its state.</summary>
-        public static Color YZEntry(Color color, Button button) => color;
 
         /// <summary>Opens the page whose type is "RENVABEX." + typePath.</summary>
         public static void Navgation(string typePath)

@@ -24,9 +24,9 @@ namespace RENVABEX.Views.ZhangHuAnQuan
 
         private async void Queding_Clicked(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(jiumima.Text)) Hudong.CreateToast("请输入原密码");
-            else if (string.IsNullOrEmpty(xinmima.Text) || xinmima.Text.Length < 6) Hudong.CreateToast("密码须为6-20位字母、数字或符号");
-            else if (xinmima.Text != querenmima.Text) Hudong.CreateToast("两次输入的密码不一致");
+            if (string.IsNullOrEmpty(jiumima.Text)) App.MthodToast("请输入原密码");
+            else if (string.IsNullOrEmpty(xinmima.Text) || xinmima.Text.Length < 6) App.MthodToast("密码须为6-20位字母、数字或符号");
+            else if (xinmima.Text != querenmima.Text) App.MthodToast("两次输入的密码不一致");
             else
             {
                 var jieguo = await Houduan.Tijiao("api/Yonghu/Xiugaimima", new { App.zhanghu.Sjhm, Jiumima = jiumima.Text, Xinmima = xinmima.Text });

@@ -4,8 +4,8 @@
  * Yanzhengjiushouji and Yanzhengxinshouji. Most logic runs in property setters: assigning certain
  * strings to the button-text properties sends codes through VisingService, starts one-second
  * countdowns or checks a code. These setters reassign themselves, so one assignment can run
- * several branches. Wancheng validates the new number and code, then BennAwait verifies them,
- * navigates on and resets through dsjved. Each countdown has its own seconds, both share djs,
+ * several branches. Wancheng validates the new number and code, then Jiaoyanxinshouji verifies them,
+ * navigates on and resets through Chongzhi. Each countdown has its own seconds, both share djs,
  * and App.Yanzheng decides whether the old-number button is enabled.
  */
 using RENVABEX.DataModels;
@@ -52,7 +52,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             {
                                 
 
-                btnhuoquyanzengma.BackgroundColor = VisingService.YZEntry(Color.FromHex("#4fc3f7"), btnhuoquyanzengma);
+                btnhuoquyanzengma.BackgroundColor = Color.FromHex("#4fc3f7");
            
                 btnhuoquyanzengma.IsEnabled = true;
 
@@ -61,7 +61,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             }
             else if (App.Yanzheng == "2")
             {
-                btnhuoquyanzengma.BackgroundColor = VisingService.YZEntry(Color.FromHex("#eaeaea"), btnhuoquyanzengma);
+                btnhuoquyanzengma.BackgroundColor = Color.FromHex("#eaeaea");
          
                 btnhuoquyanzengma.IsEnabled = false;
                 TopBar.StyleId = "2";
@@ -101,15 +101,15 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             var code = App.Yanzheng == "2" ? App.zhanghu.Yzm : Jiushoujiyanzhengma;
             if (string.IsNullOrEmpty(code) || code.Length < 6)
             {
-                VisingService.Shouji("请输入验证码。", "text");
+                App.MthodToast("请输入验证码。");
                 return;
             }
             try
             {
-                var jieguo = await VisingService.ShouJi(App.zhanghu.Sjhm, "1", code, "普通用户端APP换绑手机验证码");
+                var jieguo = await VisingService.Jiaoyanyanzhengma(App.zhanghu.Sjhm, "1", code, "普通用户端APP换绑手机验证码");
                 if (jieguo.code != 0)
                 {
-                    VisingService.Shouji(jieguo.message, "text");
+                    App.MthodToast(jieguo.message);
                     return;
                 }
                 Yanzhengjiushouji = false;
@@ -117,7 +117,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             }
             catch (Exception)
             {
-                VisingService.Shouji("网络获取异常请稍后重试", "text");
+                App.MthodToast("网络获取异常请稍后重试");
             }
         });
 
@@ -153,7 +153,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         private string _huoquxinshoujiyanzhengma;
         private string _yanzhengma;
         /// <summary>
-        /// djs is false while a countdown started by djishijishi or djishijinshou runs.
+        /// djs is false while a countdown started by jiushoujidaojishi or xinshoujidaojishi runs.
         /// </summary>
         private bool djs = true;
         /// <summary>
@@ -164,11 +164,11 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         int RemainingSeconds2 = VisingService.Daojishi;
         /// <summary>
         /// Continuation flags for the old-number and new-number countdowns; while one is false its
-        /// timer stops on the first tick. Yanzhenghou sets both true, while dsjved and Wancheng
+        /// timer stops on the first tick. Yanzhenghou sets both true, while Chongzhi and Wancheng
         /// clear them.
         /// </summary>
-        private bool dsjline = false;
-        private bool dsjlxinshou = false;
+        private bool jiushoujijishi = false;
+        private bool xinshoujijishi = false;
         bool _Huoquxinshoujianniu = true;
         public bool Huoquxinshoujianniu { set { _Huoquxinshoujianniu = value; OnPropertyChanged(); } get { return _Huoquxinshoujianniu; } }
 
@@ -208,7 +208,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         /// Bound to the old-number button text and used as a state machine: "完成" checks the
         /// old-number code, "获取验证码" and "重新获取" send a code to the old number and start its
         /// countdown, and "重新获取 " marks the countdown as running. Assigning "获取验证码" cascades:
-        /// the nested "重新获取" call disables the button, shows the countdown and calls djishijishi.
+        /// the nested "重新获取" call disables the button, shows the countdown and calls jiushoujidaojishi.
         /// </summary>
         public string Huoqujiushoujidaojishi
         {
@@ -220,7 +220,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 {
                     if(VisingService.ValidatePhone(App.zhanghu.Sjhm)==false)
                     {
-                        VisingService.Shouji("您当前输入的手机号不符合规则，请重新输入！", "text");
+                        App.MthodToast("您当前输入的手机号不符合规则，请重新输入！");
                         
                         return;
                     }
@@ -229,13 +229,13 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                     // "重新获取".
                     if (App.Yanzheng == "1" && (string.IsNullOrEmpty(Jiushoujiyanzhengma) || Jiushoujiyanzhengma.Length < 6) && Huoqujiushoujiyanzhengma != "重新获取")
                     {
-                        VisingService.Shouji("请输入验证码。", "text");
+                        App.MthodToast("请输入验证码。");
                         
                         return;
                     }
                     if (App.Yanzheng == "2" && string.IsNullOrEmpty(App.zhanghu.Yzm))
                     {
-                        VisingService.Shouji("请输入验证码。", "text");
+                        App.MthodToast("请输入验证码。");
 
                         return;
                     }
@@ -264,7 +264,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                        
                         if (VisingService.ValidatePhone(App.zhanghu.Sjhm) == false)
                         {
-                            VisingService.Shouji("您当前输入的手机号不符合规则，请重新输入！", "text");
+                            App.MthodToast("您当前输入的手机号不符合规则，请重新输入！");
 
                             return;
                         }
@@ -281,7 +281,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                             Huoqujiushoujianniu = false;
                             Huoqujiushoujiyanzhengma = "倒计时 "+ RemainingSeconds1.ToString() +"s";
 
-                            djishijishi();
+                            jiushoujidaojishi();
                         }
 
 
@@ -328,14 +328,14 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                     {
                         if (VisingService.ValidatePhone(Xinshoujihao) == false)
                         {
-                            VisingService.Shouji("您当前输入的手机号不符合规则，请重新输入！", "text");
+                            App.MthodToast("您当前输入的手机号不符合规则，请重新输入！");
                             return;
                         }
                         if (!VisingService.xiugaishouji(Xinshoujihao, "2", "codeSend")) return;
                         Huoquxinshoujidaojishi = "重新获取 ";
                         Huoquxinshoujianniu = false;
                         Huoquxinshoujiyanzhengma = "倒计时 "  + RemainingSeconds2.ToString() + "s";
-                        djishijinshou();
+                        xinshoujidaojishi();
                     }
                        
                 }
@@ -347,7 +347,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         private string _Wancheng;
         /// <summary>
         /// Bound as the completion button's command; assigning "完成" validates the new number and
-        /// its code in order, shows the first failing message and calls BennAwait only when all
+        /// its code in order, shows the first failing message and calls Jiaoyanxinshouji only when all
         /// three checks pass.
         /// </summary>
         public string Wancheng
@@ -361,26 +361,26 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 {
                     // Stops a running new-number countdown at its next tick, even when validation
                     // then fails.
-                    dsjlxinshou = false;
+                    xinshoujijishi = false;
                     if (string.IsNullOrEmpty(Xinshoujihao))
                     {
-                        VisingService.Shouji("请输入手机号码。", "text");
+                        App.MthodToast("请输入手机号码。");
                         
                         return;
                     }
                     if(VisingService.ValidatePhone(Xinshoujihao)==false)
                     {
-                        VisingService.Shouji("您输入的手机号不符合规则，请重新输入！", "text");
+                        App.MthodToast("您输入的手机号不符合规则，请重新输入！");
                         return;
                     }
                     if (string.IsNullOrEmpty(Xinshoujiyanzhengma) || Xinshoujiyanzhengma.Length < 6)
                     {
-                        VisingService.Shouji("请输入验证码。", "text");
+                        App.MthodToast("请输入验证码。");
                         
                         return;
                     }
                    
-                    BennAwait();
+                    Jiaoyanxinshouji();
 
                 }
             }
@@ -401,13 +401,13 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                     
                 App.Yanzheng = "2";
                     ContentPage_Appearing(null, null);
-                    VisingService.Shouji(response.Smsg,"text");
+                    App.MthodToast(response.Smsg);
               
                 
             }
             else
             {
-                VisingService.Shouji(response.Smsg, "text");
+                App.MthodToast(response.Smsg);
             }
 
             Huoquxinshoujianniu = true;
@@ -416,8 +416,8 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             
             djs = true;
             RemainingSeconds1 = VisingService.Daojishi;
-            dsjlxinshou = true;
-            dsjline = true;
+            xinshoujijishi = true;
+            jiushoujijishi = true;
             Jiushojianniuyanse = "2";
             Xinshojianniuyanse = "2";
             Xiugai = true;
@@ -429,14 +429,14 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         /// Awaits the verification of the new number and code; code 0 marks success, other codes
         /// show the returned message, and any exception shows a generic network message.
         /// </summary>
-        public async void BennAwait()
+        public async void Jiaoyanxinshouji()
         {
             try
             {
                 
                
-                ResponsesConnectionApp console = await VisingService.ShouJi(Xinshoujihao,"1", Xinshoujiyanzhengma, "普通用户端APP换绑手机验证码");
-                if (console.code == 0)
+                ResponsesConnectionApp jieguo = await VisingService.Jiaoyanyanzhengma(Xinshoujihao,"1", Xinshoujiyanzhengma, "普通用户端APP换绑手机验证码");
+                if (jieguo.code == 0)
                 {
                     // With App.Yanzheng "1" the new number gets a "usingPhone" request; otherwise
                     // Yongyanzm runs synchronously and may switch App.Yanzheng to "1" before
@@ -450,17 +450,17 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                         return;
                     }
                     
-                        VisingService.Shouji("验证通过,请进行下一步", "text");
+                        App.MthodToast("验证通过,请进行下一步");
                     
                     VisingService.Navgation("Views.ZhangHuAnQuan.Huoqushouji.Huoqushouji");
 
                     // Clears the entered number, code, flags and countdown only after navigating,
                     // so the page is blank if the user returns.
-                    dsjved();
+                    Chongzhi();
                 }
                 else
                 {
-                    VisingService.Shouji(console.message, "text");
+                    App.MthodToast(jieguo.message);
                     
                 }
 
@@ -468,7 +468,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             }
             catch (Exception con)
             {
-                VisingService.Shouji("网络获取异常请稍后重试","text");
+                App.MthodToast("网络获取异常请稍后重试");
    
             }
 
@@ -490,12 +490,12 @@ namespace RENVABEX.Views.ZhangHuAnQuan
               
             }
             else if(response.Scode == 1013){
-                VisingService.Shouji("您的手机号不存在", "text");
+                App.MthodToast("您的手机号不存在");
                 return false;
             }
             else
             {
-                VisingService.Shouji(response.Smsg, "text");
+                App.MthodToast(response.Smsg);
                 return false;
             }
             return true;
@@ -503,13 +503,13 @@ namespace RENVABEX.Views.ZhangHuAnQuan
        
         /// <summary>
         /// Both texts go back to "获取验证码" without running their setters, so nothing is sent;
-        /// clearing dsjline and dsjlxinshou stops the running countdowns, whose last tick turns
+        /// clearing jiushoujijishi and xinshoujijishi stops the running countdowns, whose last tick turns
         /// their buttons back on.
         /// </summary>
-        public void dsjved()
+        public void Chongzhi()
         {
-            dsjline = false;
-            dsjlxinshou = false;
+            jiushoujijishi = false;
+            xinshoujijishi = false;
             _Huoqujiushoujidaojishi = _Huoquxinshoujidaojishi = "获取验证码";
             Xinshoujihao = null;
             djs = true;
@@ -521,17 +521,17 @@ namespace RENVABEX.Views.ZhangHuAnQuan
         public string Yanzhengxinshoujibaohuanbangshuoming { set { _Yanzhengxinshoujibaohuanbangshuoming = value; OnPropertyChanged(); } get { return _Yanzhengxinshoujibaohuanbangshuoming; } }
         /// <summary>
         /// Old-number countdown. djs goes false at once; each tick lowers RemainingSeconds1 and
-        /// updates the text while dsjline holds. With Daojishi 3 the text runs 2s, 1s, 0s, then the
+        /// updates the text while jiushoujijishi holds. With Daojishi 3 the text runs 2s, 1s, 0s, then the
         /// fourth tick restores "重新获取".
         /// </summary>
-        public void djishijishi()
+        public void jiushoujidaojishi()
         {
             RemainingSeconds1 = VisingService.Daojishi;
             djs = false;
-            dsjline = true;
+            jiushoujijishi = true;
             Device.StartTimer(TimeSpan.FromSeconds(1), () => {
 
-                if (RemainingSeconds1 > 0 && dsjline)
+                if (RemainingSeconds1 > 0 && jiushoujijishi)
                 {
 
                     RemainingSeconds1--;
@@ -556,18 +556,18 @@ namespace RENVABEX.Views.ZhangHuAnQuan
 
         }
         /// <summary>
-        /// New-number countdown, identical to djishijishi but gated by dsjlxinshou, counting
+        /// New-number countdown, identical to jiushoujidaojishi but gated by xinshoujijishi, counting
         /// RemainingSeconds2 and writing the new-number texts.
         /// </summary>
-        public void djishijinshou()
+        public void xinshoujidaojishi()
         {
             RemainingSeconds2 = VisingService.Daojishi;
             djs = false;
-            dsjlxinshou = true;
+            xinshoujijishi = true;
 
             Device.StartTimer(TimeSpan.FromSeconds(1), () => {
 
-                if (RemainingSeconds2 > 0 && dsjlxinshou)
+                if (RemainingSeconds2 > 0 && xinshoujijishi)
                 {
 
                     RemainingSeconds2--;
@@ -578,7 +578,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
                 {
                     Huoquxinshoujiyanzhengma = "重新获取";
                     RemainingSeconds2 = VisingService.Daojishi;
-                    // As in djishijishi, set while the button is still off, so nothing is sent.
+                    // As in jiushoujidaojishi, set while the button is still off, so nothing is sent.
                     Huoquxinshoujidaojishi = "重新获取";
                     Huoquxinshoujianniu = true;
                     djs = true;

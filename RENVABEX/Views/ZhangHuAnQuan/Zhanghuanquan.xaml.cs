@@ -120,7 +120,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             string returnValue = await RuanJianKaiGuan.LoadListWordPRess();
             if (!string.IsNullOrEmpty(returnValue))
             {
-                Hudong.CreateToast(returnValue);
+                App.MthodToast(returnValue);
             }
             else
             {
@@ -158,7 +158,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             var cuowu = mima == null ? null : await Wangzhanjiancha(wangzhan, zhanghao, mima);
             if (cuowu != null)
             {
-                Hudong.CreateToast(cuowu);
+                App.MthodToast(cuowu);
                 return;
             }
             await Houduan.Tijiao(lujing, new { App.zhanghu.Sjhm, Wangzhan = wangzhan, Zhanghao = zhanghao, Mima = mima });
