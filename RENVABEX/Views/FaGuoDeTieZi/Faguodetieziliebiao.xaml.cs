@@ -549,19 +549,19 @@ namespace RENVABEX.Views.FaGuoDeTieZi
 
                 // Only entries whose chaxunzhuanye equals 1 are sent; if there are none, no
                 // request is made and zhanghuData keeps its previous value.
-                var leivi = mode.gongzuodiObcollection.Where((it, a) => it.chaxunzhuanye == 1).ToList();
-                if (leivi.Count > 0)
+                var xuanzhong = mode.gongzuodiObcollection.Where((it, a) => it.chaxunzhuanye == 1).ToList();
+                if (xuanzhong.Count > 0)
                 {
 
-                    var kcsa = JsonConvert.SerializeObject(leivi);
+                    var canshu = JsonConvert.SerializeObject(xuanzhong);
                     // The URL ends with the Zdbm of the first matching entry, while the request
                     // body carries every match as JSON.
-                    var urlsa = App.laiyuan + NetConfig.api.Shujuzidian + NetConfig.zhuanye + leivi?.FirstOrDefault()?.Zdbm;
+                    var dizhi = App.laiyuan + NetConfig.api.Shujuzidian + NetConfig.zhuanye + xuanzhong?.FirstOrDefault()?.Zdbm;
                     // This call returns the response text directly, so the page waits for it
                     // before deserializing.
-                    var jgsa = Services.Gongyong.HttpGongyong.HttppostAsyncgenghuanshanghuzhidedata(kcsa, urlsa, 1, "GET");
+                    var jieguo = Services.Gongyong.HttpGongyong.HttppostAsyncgenghuanshanghuzhidedata(canshu, dizhi, 1, "GET");
 
-                    zhanghuData = JsonConvert.DeserializeObject<ShangyeSAASshujulei>(jgsa);
+                    zhanghuData = JsonConvert.DeserializeObject<ShangyeSAASshujulei>(jieguo);
 
                 }
 

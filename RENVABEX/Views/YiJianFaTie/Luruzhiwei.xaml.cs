@@ -221,13 +221,13 @@ namespace RENVABEX.Views.YiJianFaTie
                 var yonghuid = Constandata.quanjuzhaopinzhiweifabuzhibiao.LShouji;
 
             // PushPopupAsync is not awaited, so Wancheng returns as soon as the popup starts
-            // opening. THINK is passed to the popup by value at this moment.
+            // opening. cishu is passed to the popup by value at this moment.
             if (Application.Current.Properties.ContainsKey("tanxuanbox") && Constandata.quanjuzhaopinzhiweifabuzhibiao.LShouji == null)
             {
                 Console.WriteLine(yonghuid + "--------么么再");
 
                 //  弹出注册弹框 验证手机
-                Application.Current.MainPage.Navigation.PushPopupAsync(new QuickRegisterPage(THINK));
+                Application.Current.MainPage.Navigation.PushPopupAsync(new QuickRegisterPage(cishu));
 
             }
 
@@ -240,80 +240,57 @@ namespace RENVABEX.Views.YiJianFaTie
 
                     ViewModel.FatieViewModel fatieViewModels1 = new ViewModel.FatieViewModel();
 
-
-                       string barstatus = "";
                        // Every value is a snapshot of the shared object at the moment of the tap.
                        // Bindings update that object elsewhere, and the controls themselves are
-                       // never read here.
-                       string gongzuodaima = Constandata.quanjuzhaopinzhiweifabuzhibiao.Gongzuodaima;
-                       string diquid = Constandata.quanjuzhaopinzhiweifabuzhibiao.Quyuid1;
-                       int yuyueyiyuemima = Constandata.quanjuzhaopinzhiweifabuzhibiao.Yuyueyiyuemima;
-                       int yanzhengshebao = Constandata.quanjuzhaopinzhiweifabuzhibiao.Yanzhengshebao;
-                       string jingyanyaoqiu = Constandata.quanjuzhaopinzhiweifabuzhibiao.Jingyanyaoqiu;
-                       string gongzuoleixing = Constandata.quanjuzhaopinzhiweifabuzhibiao.Gongzuoleixing;
-                       int xinzimin = Constandata.quanjuzhaopinzhiweifabuzhibiao.Xinzimin;
-                       int xinzimax = Constandata.quanjuzhaopinzhiweifabuzhibiao.Xinzimax;
-                       int shifoufuwu = Constandata.quanjuzhaopinzhiweifabuzhibiao.Shifoufuwu;
-                       string xuanzebumenid = "";
-                       string xuanzebumenleixing = Constandata.quanjuzhaopinzhiweifabuzhibiao.Leixing;
-                       string xuanzebumen = ""; ;
-                       int IDShuLiang = Constandata.quanjuzhaopinzhiweifabuzhibiao.ShuLiang;
-                       string shebao = "";
-                       string Xiangxishuoming = Constandata.quanjuzhaopinzhiweifabuzhibiao.Shuoming;
-
-
-                       string Zhuanye = Constandata.quanjuzhaopinzhiweifabuzhibiao.Zhuanyemingcheng;
-                       int Shifouzaixue = 1;
-
-                       // Barstatus, Xuanzebumenid, Xuanzebumen and Shebao are always sent as empty
-                       // strings. Shifoukuaisubaoming is always -1, while Ziyataiyi and Zaixue are
-                       // always 1.
+                       // never read here. Barstatus, Xuanzebumenid, Xuanzebumen and Shebao are
+                       // always sent as empty strings. Shifoukuaisubaoming is always -1, while
+                       // Ziyataiyi and Zaixue are always 1.
                        RENVABEX.Services.GongZuoZhiWei.ZhaopinquzhifafbuxinxiBiao zhaopinquzhifafbuxinxiBiao = new RENVABEX.Services.GongZuoZhiWei.ZhaopinquzhifafbuxinxiBiao()
                        {
 
-                           Barstatus = barstatus,
+                           Barstatus = "",
 
-                           Diquid = diquid,
+                           Diquid = Constandata.quanjuzhaopinzhiweifabuzhibiao.Quyuid1,
 
-                           Gongzuodaima = gongzuodaima,
+                           Gongzuodaima = Constandata.quanjuzhaopinzhiweifabuzhibiao.Gongzuodaima,
 
                            Shifoukuaisubaoming = -1,
 
-                           Yuyueyiyuemima = yuyueyiyuemima,
+                           Yuyueyiyuemima = Constandata.quanjuzhaopinzhiweifabuzhibiao.Yuyueyiyuemima,
 
-                           Yanzhengshebao = yanzhengshebao,
+                           Yanzhengshebao = Constandata.quanjuzhaopinzhiweifabuzhibiao.Yanzhengshebao,
 
-                           Gongzuoleixing = gongzuoleixing,
+                           Gongzuoleixing = Constandata.quanjuzhaopinzhiweifabuzhibiao.Gongzuoleixing,
 
-                           Jingyanyaoqiu = jingyanyaoqiu,
+                           Jingyanyaoqiu = Constandata.quanjuzhaopinzhiweifabuzhibiao.Jingyanyaoqiu,
 
-                           Xinzimin = xinzimin,
+                           Xinzimin = Constandata.quanjuzhaopinzhiweifabuzhibiao.Xinzimin,
 
-                           Xinzimax = xinzimax,
+                           Xinzimax = Constandata.quanjuzhaopinzhiweifabuzhibiao.Xinzimax,
 
-                           Shifoufuwu = shifoufuwu,
+                           Shifoufuwu = Constandata.quanjuzhaopinzhiweifabuzhibiao.Shifoufuwu,
 
-                           Xuanzebumenid = xuanzebumenid,
+                           Xuanzebumenid = "",
 
-                           Xuanzebumenleixing = xuanzebumenleixing,
+                           Xuanzebumenleixing = Constandata.quanjuzhaopinzhiweifabuzhibiao.Leixing,
 
                            LShouji = Constandata.quanjuzhaopinzhiweifabuzhibiao.LShouji,
 
                            Jianjietouxiang = Constandata.quanjuzhaopinzhiweifabuzhibiao.Jianjietouxiang,
 
-                           Xuanzebumen = xuanzebumen,
+                           Xuanzebumen = "",
 
-                           ShuLiang = IDShuLiang,
+                           ShuLiang = Constandata.quanjuzhaopinzhiweifabuzhibiao.ShuLiang,
 
-                           Shebao = shebao,
+                           Shebao = "",
 
-                           Xiangxishuoming = Xiangxishuoming,
+                           Xiangxishuoming = Constandata.quanjuzhaopinzhiweifabuzhibiao.Shuoming,
 
                            Ziyataiyi = 1,
 
-                           Zhuanyemingcheng = Zhuanye,
+                           Zhuanyemingcheng = Constandata.quanjuzhaopinzhiweifabuzhibiao.Zhuanyemingcheng,
 
-                           Zaixue = Shifouzaixue
+                           Zaixue = 1
 
                        };
 
@@ -328,7 +305,7 @@ namespace RENVABEX.Views.YiJianFaTie
 
                            // The counter grows by one with each submission in this branch. Its
                            // current value is what the next registration popup receives.
-                           THINK++;
+                           cishu++;
                     }
             else if (Application.Current.Properties.ContainsKey("tanxuanbox") == false)
             {
@@ -338,73 +315,52 @@ namespace RENVABEX.Views.YiJianFaTie
 
                 ViewModel.FatieViewModel fatieViewModels1 = new ViewModel.FatieViewModel();
 
-
-                string barstatus = "";
-                string gongzuodaima = Constandata.quanjuzhaopinzhiweifabuzhibiao.Gongzuodaima;
-                string diquid = Constandata.quanjuzhaopinzhiweifabuzhibiao.Quyuid1;
-                int yuyueyiyuemima = Constandata.quanjuzhaopinzhiweifabuzhibiao.Yuyueyiyuemima;
-                int yanzhengshebao = Constandata.quanjuzhaopinzhiweifabuzhibiao.Yanzhengshebao;
-                string jingyanyaoqiu = Constandata.quanjuzhaopinzhiweifabuzhibiao.Jingyanyaoqiu;
-                string gongzuoleixing = Constandata.quanjuzhaopinzhiweifabuzhibiao.Gongzuoleixing;
-                int xinzimin = Constandata.quanjuzhaopinzhiweifabuzhibiao.Xinzimin;
-                int xinzimax = Constandata.quanjuzhaopinzhiweifabuzhibiao.Xinzimax;
-                int shifoufuwu = Constandata.quanjuzhaopinzhiweifabuzhibiao.Shifoufuwu;
-                string xuanzebumenid = "";
-                string xuanzebumenleixing = Constandata.quanjuzhaopinzhiweifabuzhibiao.Leixing;
-                string xuanzebumen = ""; ;
-                int IDShuLiang = Constandata.quanjuzhaopinzhiweifabuzhibiao.ShuLiang;
-                string shebao = "";
-                string Xiangxishuoming = Constandata.quanjuzhaopinzhiweifabuzhibiao.Shuoming;
-
-                string Zhuanye = Constandata.quanjuzhaopinzhiweifabuzhibiao.Zhuanyemingcheng;
-                int Shifouzaixue = 1;
-
                 RENVABEX.Services.GongZuoZhiWei.ZhaopinquzhifafbuxinxiBiao zhaopinquzhifafbuxinxiBiao = new RENVABEX.Services.GongZuoZhiWei.ZhaopinquzhifafbuxinxiBiao()
                 {
 
-                    Barstatus = barstatus,
+                    Barstatus = "",
 
-                    Diquid = diquid,
+                    Diquid = Constandata.quanjuzhaopinzhiweifabuzhibiao.Quyuid1,
 
-                    Gongzuodaima = gongzuodaima,
+                    Gongzuodaima = Constandata.quanjuzhaopinzhiweifabuzhibiao.Gongzuodaima,
 
                     Shifoukuaisubaoming = -1,
 
-                    Yuyueyiyuemima = yuyueyiyuemima,
+                    Yuyueyiyuemima = Constandata.quanjuzhaopinzhiweifabuzhibiao.Yuyueyiyuemima,
 
-                    Yanzhengshebao = yanzhengshebao,
+                    Yanzhengshebao = Constandata.quanjuzhaopinzhiweifabuzhibiao.Yanzhengshebao,
 
-                    Gongzuoleixing = gongzuoleixing,
+                    Gongzuoleixing = Constandata.quanjuzhaopinzhiweifabuzhibiao.Gongzuoleixing,
 
-                    Jingyanyaoqiu = jingyanyaoqiu,
+                    Jingyanyaoqiu = Constandata.quanjuzhaopinzhiweifabuzhibiao.Jingyanyaoqiu,
 
-                    Xinzimin = xinzimin,
+                    Xinzimin = Constandata.quanjuzhaopinzhiweifabuzhibiao.Xinzimin,
 
-                    Xinzimax = xinzimax,
+                    Xinzimax = Constandata.quanjuzhaopinzhiweifabuzhibiao.Xinzimax,
 
-                    Shifoufuwu = shifoufuwu,
+                    Shifoufuwu = Constandata.quanjuzhaopinzhiweifabuzhibiao.Shifoufuwu,
 
-                    Xuanzebumenid = xuanzebumenid,
+                    Xuanzebumenid = "",
 
-                    Xuanzebumenleixing = xuanzebumenleixing,
+                    Xuanzebumenleixing = Constandata.quanjuzhaopinzhiweifabuzhibiao.Leixing,
 
                     LShouji = Constandata.quanjuzhaopinzhiweifabuzhibiao.LShouji,
 
                     Jianjietouxiang = Constandata.quanjuzhaopinzhiweifabuzhibiao.Jianjietouxiang,
 
-                    Xuanzebumen = xuanzebumen,
+                    Xuanzebumen = "",
 
-                    ShuLiang = IDShuLiang,
+                    ShuLiang = Constandata.quanjuzhaopinzhiweifabuzhibiao.ShuLiang,
 
-                    Shebao = shebao,
+                    Shebao = "",
 
-                    Xiangxishuoming = Xiangxishuoming,
+                    Xiangxishuoming = Constandata.quanjuzhaopinzhiweifabuzhibiao.Shuoming,
 
                     Ziyataiyi = 1,
 
-                    Zhuanyemingcheng = Zhuanye,
+                    Zhuanyemingcheng = Constandata.quanjuzhaopinzhiweifabuzhibiao.Zhuanyemingcheng,
 
-                    Zaixue = Shifouzaixue
+                    Zaixue = 1
 
                 };
 
@@ -415,9 +371,9 @@ namespace RENVABEX.Views.YiJianFaTie
                 if (Application.Current.Properties.ContainsKey("gaijianjie"))
                     {
 
-                        string Wancheng = "";
+                        string renzhengxinxi = "";
 
-                        var liuniao = "&Yonghuid=" + Uri.EscapeUriString(Constandata.quanjuzhaopinzhiweifabuzhibiao.LShouji) + "&Renzhengxinxi=" + Uri.EscapeUriString(Wancheng);
+                        var chaxun = "&Yonghuid=" + Uri.EscapeUriString(Constandata.quanjuzhaopinzhiweifabuzhibiao.LShouji) + "&Renzhengxinxi=" + Uri.EscapeUriString(renzhengxinxi);
 
                         // The gaijianjie key is removed after use, so this block runs only once
                         // for each time the key is set.
@@ -443,7 +399,7 @@ namespace RENVABEX.Views.YiJianFaTie
         /// Counter that is passed to QuickRegisterPage and incremented after each submission in the
         /// branch where the user is registered.
         /// </summary>
-        int THINK = 0;
+        int cishu = 0;
 
         // 页面布局
         void InitializeComponent()
