@@ -95,16 +95,11 @@ namespace RENVABEX.Views.DingShiRenWu
         {
             try
             {
-                string url;
-                string url2;
-                string url3;
-                string url4;
+                string url = "/lorbefen_pc_app/lib/web/rwgl/changeTask";
+                string url2 = "/lorbefen_pc_web/lib/web/rwgl/manage/task";
+                string url3 = "/lorbefen_web_daping_h5/lib/web/supervise/manage/task";
+                string url4 = "/lorbefen_pc_app/lib/web/rwgl/manage/taskByTime";
                 Dictionary<string, string> dic = new Dictionary<string, string>();
-              
-                url = "/lorbefen_pc_app/lib/web/rwgl/changeTask";
-                url2 = "/lorbefen_pc_web/lib/web/rwgl/manage/task";
-                url3 = "/lorbefen_web_daping_h5/lib/web/supervise/manage/task";
-                url4 = "/lorbefen_pc_app/lib/web/rwgl/manage/taskByTime";
                 dic.Add("id", this.renwubianma);  //业务id
                 dic.Add("type", "cancel"); //任务取消
                 dic.Add("cancelOpinion", "取消");

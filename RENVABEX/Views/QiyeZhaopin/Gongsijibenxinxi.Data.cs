@@ -9,7 +9,7 @@ namespace RENVABEX.Views.QiyeZhaopin
 {
     public partial class Gongsijibenxinxi : ContentView
     {
-        private sealed partial class ex
+        private sealed partial class ZizhiItemTemplate
         {
             /// <summary>The elements whose resources are searched for "size", nearest first.</summary>
             public object[] parentValues;
@@ -30,7 +30,7 @@ namespace RENVABEX.Views.QiyeZhaopin
                 Children =
                 {
                     new Label { Text = "注册人员" }, renyuan,
-                    new Label { Text = "企业资质" }, Liebiao("Zizhi", new DataTemplate(new ex { parentValues = new object[] { this } }.LoadDataTemplate)),
+                    new Label { Text = "企业资质" }, Liebiao("Zizhi", new DataTemplate(new ZizhiItemTemplate { parentValues = new object[] { this } }.LoadDataTemplate)),
                     new Label { Text = "工程项目" }, Liebiao("Xiangmu", LoadDataTemplate()),
                     new Label { Text = "诚信记录" }, Liebiao("Chengxin", CreateChengxinjiluTemplate()),
                     new Label { Text = "变更记录" }, Liebiao("Biangeng", CreateBiangengjiluTemplate()),

@@ -12,7 +12,7 @@ namespace RENVABEX.Views.QiyeZhaopin
 {
     public partial class Gongsijibenxinxi : ContentView
     {
-        private sealed partial class ex
+        private sealed partial class ZizhiItemTemplate
         {
             internal object LoadDataTemplate()
             {
@@ -20,50 +20,50 @@ namespace RENVABEX.Views.QiyeZhaopin
                 // this is null and is still passed to every size binding below.
                 object size = FindResource("size");
 
-                StackLayout stackLayout4 = new StackLayout();
+                StackLayout rowLayout = new StackLayout();
                 // The margin comes from the indexer path "m[20-10-20-10]" on the size object
                 // rather than from fixed numbers.
-                stackLayout4.SetBinding(View.MarginProperty, new Binding("m[20-10-20-10]", source: size));
+                rowLayout.SetBinding(View.MarginProperty, new Binding("m[20-10-20-10]", source: size));
 
-                Label label = new Label();
-                label.SetBinding(Label.TextProperty, new Binding("zizhimingcheng"));
-                label.SetBinding(Label.FontSizeProperty, new Binding("wpx[14]", source: size));
-                label.TextColor = Color.FromHex("#333333");
-                label.FontAttributes = FontAttributes.Bold;
-                stackLayout4.Children.Add(label);
+                Label nameLabel = new Label();
+                nameLabel.SetBinding(Label.TextProperty, new Binding("zizhimingcheng"));
+                nameLabel.SetBinding(Label.FontSizeProperty, new Binding("wpx[14]", source: size));
+                nameLabel.TextColor = Color.FromHex("#333333");
+                nameLabel.FontAttributes = FontAttributes.Bold;
+                rowLayout.Children.Add(nameLabel);
 
                 // Each detail row is a horizontal stack so the caption and its bound value sit
                 // side by side.
-                StackLayout stackLayout = new StackLayout { Orientation = StackOrientation.Horizontal };
-                Label label2 = CreateDetailLabel(size);
-                label2.Text = "发证日期：";
-                stackLayout.Children.Add(label2);
-                Label label3 = CreateDetailLabel(size);
-                label3.SetBinding(Label.TextProperty, new Binding("fazhengriqi"));
-                stackLayout.Children.Add(label3);
-                stackLayout4.Children.Add(stackLayout);
+                StackLayout issueDateRow = new StackLayout { Orientation = StackOrientation.Horizontal };
+                Label issueDateCaption = CreateDetailLabel(size);
+                issueDateCaption.Text = "发证日期：";
+                issueDateRow.Children.Add(issueDateCaption);
+                Label issueDateLabel = CreateDetailLabel(size);
+                issueDateLabel.SetBinding(Label.TextProperty, new Binding("fazhengriqi"));
+                issueDateRow.Children.Add(issueDateLabel);
+                rowLayout.Children.Add(issueDateRow);
 
-                StackLayout stackLayout2 = new StackLayout { Orientation = StackOrientation.Horizontal };
-                Label label4 = CreateDetailLabel(size);
-                label4.Text = "证书有效期：";
-                stackLayout2.Children.Add(label4);
-                Label label5 = CreateDetailLabel(size);
-                label5.SetBinding(Label.TextProperty, new Binding("zhengshuyouxiaoqi"));
-                stackLayout2.Children.Add(label5);
-                stackLayout4.Children.Add(stackLayout2);
+                StackLayout validityRow = new StackLayout { Orientation = StackOrientation.Horizontal };
+                Label validityCaption = CreateDetailLabel(size);
+                validityCaption.Text = "证书有效期：";
+                validityRow.Children.Add(validityCaption);
+                Label validityLabel = CreateDetailLabel(size);
+                validityLabel.SetBinding(Label.TextProperty, new Binding("zhengshuyouxiaoqi"));
+                validityRow.Children.Add(validityLabel);
+                rowLayout.Children.Add(validityRow);
 
-                StackLayout stackLayout3 = new StackLayout { Orientation = StackOrientation.Horizontal };
-                Label label6 = CreateDetailLabel(size);
-                label6.Text = "发证机关：";
-                stackLayout3.Children.Add(label6);
-                Label label7 = CreateDetailLabel(size);
-                label7.SetBinding(Label.TextProperty, new Binding("fazhengjiguan"));
-                stackLayout3.Children.Add(label7);
-                stackLayout4.Children.Add(stackLayout3);
+                StackLayout authorityRow = new StackLayout { Orientation = StackOrientation.Horizontal };
+                Label authorityCaption = CreateDetailLabel(size);
+                authorityCaption.Text = "发证机关：";
+                authorityRow.Children.Add(authorityCaption);
+                Label authorityLabel = CreateDetailLabel(size);
+                authorityLabel.SetBinding(Label.TextProperty, new Binding("fazhengjiguan"));
+                authorityRow.Children.Add(authorityLabel);
+                rowLayout.Children.Add(authorityRow);
 
                 // The outer stack becomes the cell's only content.
                 ViewCell viewCell = new ViewCell();
-                viewCell.View = stackLayout4;
+                viewCell.View = rowLayout;
                 return viewCell;
             }
 

@@ -9,16 +9,16 @@ namespace RENVABEX.Views.WoChaKanDeQiye
 {
     public partial class Wochakandeqiye : ContentView
     {
-        private sealed partial class dc
+        private sealed partial class ZhuanyeItemTemplate
         {
             /// <summary>
             /// Each call builds a new cell tree, so rows never share view instances.
             /// </summary>
             internal object LoadDataTemplate()
             {
-                var DataTemplate = new ViewCell();
-                var horizontalLayout = new StackLayout { VerticalOptions = LayoutOptions.FillAndExpand };
-                horizontalLayout.SetBinding(StackLayout.BackgroundColorProperty, "Beijingyanse");
+                var viewCell = new ViewCell();
+                var layout = new StackLayout { VerticalOptions = LayoutOptions.FillAndExpand };
+                layout.SetBinding(StackLayout.BackgroundColorProperty, "Beijingyanse");
                 var zhuanyelabel = new Label { VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.Start };
                 // The explicit source replaces the row's item, and the bracketed path is an
                 // indexer lookup on that resource.
@@ -27,9 +27,9 @@ namespace RENVABEX.Views.WoChaKanDeQiye
                 zhuanyelabel.SetBinding(Label.FontSizeProperty, new Binding("wpx[14]", source: Application.Current.Resources["size"]));
                 // The dotted path reads zhuanyemingcheng through each item's Zhuanye property.
                 zhuanyelabel.SetBinding(Label.TextProperty, "Zhuanye.zhuanyemingcheng");
-                horizontalLayout.Children.Add(zhuanyelabel);
-                DataTemplate.View = horizontalLayout;
-                return DataTemplate;
+                layout.Children.Add(zhuanyelabel);
+                viewCell.View = layout;
+                return viewCell;
             }
         }
     }
