@@ -45,9 +45,9 @@ namespace RENVABEX.Views.QiyeZhaopin
         {
             // Checks this view's own resources before the application's, so a local "size"
             // overrides the global one; returns null when neither defines it.
-            if (Resources != null && Resources.TryGetValue("size", out var size))
+            if (Resources != null && Resources.TryGetValue(SizeResourceKey, out var size))
                 return size;
-            if (Application.Current != null && Application.Current.Resources != null && Application.Current.Resources.TryGetValue("size", out size))
+            if (Application.Current != null && Application.Current.Resources != null && Application.Current.Resources.TryGetValue(SizeResourceKey, out size))
                 return size;
             return null;
         }
