@@ -81,7 +81,7 @@ namespace RENVABEX
     public class NewTongzhiTiXingJiekou
     {
         /// <summary>The user's latest notifications, at most tiaoshu.</summary>
-        public async Task<JArray> Ty(int tiaoshu)
+        public async Task<JArray> Huoqutongzhi(int tiaoshu)
             => JArray.Parse(await Houduan.Get($"api/Tongzhi/Liebiao?sjhm={Uri.EscapeDataString(App.zhanghu.Sjhm)}&size={tiaoshu}"));
     }
 }

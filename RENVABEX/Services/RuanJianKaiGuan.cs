@@ -31,7 +31,7 @@ namespace RENVABEX
     {
         internal static bool Youwangluo = true;
 
-        /// <summary>"listzhanghu": the user's job-board sites and accounts, filled in place by LoadListWordPRess.</summary>
+        /// <summary>"listzhanghu": the user's job-board sites and accounts, filled in place by LoadListZhanghu.</summary>
         public static Dictionary<string, object> Dic_All = new Dictionary<string, object> { ["listzhanghu"] = new ObservableCollection<WangZhanYongHu>() };
 
         /// <summary>Whether the network is up; with tishi 1 the user is told when it is not.</summary>
@@ -42,7 +42,7 @@ namespace RENVABEX
         }
 
         /// <summary>Loads the bound accounts into Dic_All["listzhanghu"]; null on success, else the error to show.</summary>
-        public static async Task<string> LoadListWordPRess()
+        public static async Task<string> LoadListZhanghu()
         {
             var list = (ObservableCollection<WangZhanYongHu>)Dic_All["listzhanghu"];
             try

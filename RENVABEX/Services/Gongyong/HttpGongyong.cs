@@ -23,7 +23,7 @@ namespace RENVABEX.Services.Gongyong
     {
     }
 
-    public static partial class Gongyongfangfa
+    public static class Gongyongfangfa
     {
         /// <summary>True when there is no logged-in account to act for, so the tap does nothing.</summary>
         public static bool zhanghufangdong() => App.zhanghu == null;

@@ -71,7 +71,7 @@ namespace RENVABEX.Views.DingShiRenWu
         {
             try
             {
-                await new NewTongzhiTiXingJiekou().Ty(yemian * 10);
+                await new NewTongzhiTiXingJiekou().Huoqutongzhi(yemian * 10);
 
             }
             catch (Exception ex)

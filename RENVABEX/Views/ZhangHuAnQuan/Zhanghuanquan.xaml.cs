@@ -2,7 +2,7 @@
  * Backs the account-security page with change-notifying properties for the phone text, the
  * bound-account count label and the network-error flag, and opens the phone or password pages from
  * taps. Each time the page appears, or the retry command runs, ShujuShuaxin checks the network,
- * awaits RuanJianKaiGuan.LoadListWordPRess and, on an empty reply, recounts the account list. That
+ * awaits RuanJianKaiGuan.LoadListZhanghu and, on an empty reply, recounts the account list. That
  * list is shared through RuanJianKaiGuan.Dic_All under "listzhanghu".
  */
 using System;
@@ -117,7 +117,7 @@ namespace RENVABEX.Views.ZhangHuAnQuan
             }
             // An empty or null reply means success; any other text is shown as a toast and the
             // count is left unchanged.
-            string returnValue = await RuanJianKaiGuan.LoadListWordPRess();
+            string returnValue = await RuanJianKaiGuan.LoadListZhanghu();
             if (!string.IsNullOrEmpty(returnValue))
             {
                 App.MthodToast(returnValue);
