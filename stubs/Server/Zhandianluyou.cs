@@ -1,8 +1,8 @@
 // Stand-in for the job-board sites www.138guakao.com, www.gk325.com and www.360guakao.net, told
 // apart by the Host header: member login (a captcha too after three wrong passwords in a row), the
 // publish form with its hidden mixcode, the captcha image and the publish POST for 138 and 325;
-// the signed check-user and pub calls for 360. Each
-// site holds its own member accounts (seed.json) and the listings posted to it.
+// the signed check-user and pub calls for 360. Each site holds its own member accounts (seed.json)
+// and the listings posted to it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -56,6 +56,9 @@ namespace RENVABEX.Server
         static Huihua HuihuaOf(Zhandian z, HttpContext c)
             => c.Request.Cookies.TryGetValue("PHPSESSID", out var id) && z.Huihua.TryGetValue(id, out var h) ? h : null;
 
+        // No captcha was served to this session, or the typed code is not the one it showed.
+        static bool Yanzhengmacuo(Huihua h, string checkcode) => h?.Yanzhengma == null || checkcode != h.Yanzhengma;
+
         static Huihua Xinhuihua(Zhandian z, HttpContext c)
         {
             var id = Guid.NewGuid().ToString("N");
@@ -82,7 +85,7 @@ namespace RENVABEX.Server
                     var f = await c.Request.ReadFormAsync();
                     string userid = f["userid"];
                     var cuowu = z.Cuowudenglu.GetValueOrDefault(userid);
-                    if (cuowu >= 3 && (HuihuaOf(z, c)?.Yanzhengma == null || f["checkcode"] != HuihuaOf(z, c).Yanzhengma)) return Html(Denglutishi("验证码输入错误，请返回重新输入"));
+                    if (cuowu >= 3 && Yanzhengmacuo(HuihuaOf(z, c), f["checkcode"])) return Html(Denglutishi("验证码输入错误，请返回重新输入"));
                     z.Cuowudenglu[userid] = z.Chazhao(userid, f["userpwd"]) == null ? cuowu + 1 : 0;
                     if (z.Cuowudenglu[userid] > 0) return Html(Denglutishi("用户名或密码错误，请重新登录"));
                     Xinhuihua(z, c).Zhanghao = userid;
@@ -110,7 +113,7 @@ namespace RENVABEX.Server
                     var f = await c.Request.ReadFormAsync();
                     var h = HuihuaOf(z, c);
                     if (h?.Zhanghao == null) return Html(Tishi(z, "对不起，您还没有登录"));
-                    if (h.Yanzhengma == null || f["checkcode"] != h.Yanzhengma) { h.Yanzhengma = null; return Html(Tishi(z, "验证码输入错误")); }
+                    if (Yanzhengmacuo(h, f["checkcode"])) { h.Yanzhengma = null; return Html(Tishi(z, "验证码输入错误")); }
                     if (h.Mixcode == null || f["mixcode"] != h.Mixcode) return Html(Tishi(z, "表单已过期，请重新提交"));
                     if (((string)f["title"] ?? "").Length < 10) return Html(Tishi(z, "信息标题最少10个字符"));
                     if (string.IsNullOrEmpty(f["content"])) return Html(Tishi(z, "内容详情不能为空"));
